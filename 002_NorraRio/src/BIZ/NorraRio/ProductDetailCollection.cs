@@ -1,0 +1,7 @@
+namespace NorraRio{
+    public class ProductDetailCollection:ProductDetailCollectionOrmTemplate{
+        public ProductDetailCollection()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace NorraRio
+{
+	public class CameraCollection: CameraCollectionOrmTemplate
+	{
+		
+	}
+}

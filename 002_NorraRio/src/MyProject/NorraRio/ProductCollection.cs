@@ -1,0 +1,10 @@
+namespace NorraRio 
+{
+	/// <summary>
+	/// A typed collection for the Product class.
+	/// </summary>
+	public class ProductCollection : ProductCollectionOrmTemplate
+	{
+		public ProductCollection() : base() {}
+	}
+}

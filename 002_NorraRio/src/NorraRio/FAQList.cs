@@ -1,0 +1,14 @@
+namespace NorraRio {
+	using OrmLib;
+	
+	public class FAQCollection : FAQCollectionOrmTemplate
+	{
+		#region Constructor
+ 
+		public FAQCollection() : base()
+		{
+		}
+ 
+		#endregion
+ 	}
+}

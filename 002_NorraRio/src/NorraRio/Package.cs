@@ -1,0 +1,14 @@
+namespace NorraRio {
+	using OrmLib;
+	
+	public class PackageCollection : PackageCollectionOrmTemplate
+	{
+		#region Constructor
+ 
+		public PackageCollection() : base() 
+		{
+		}
+ 
+		#endregion
+ 	}
+}

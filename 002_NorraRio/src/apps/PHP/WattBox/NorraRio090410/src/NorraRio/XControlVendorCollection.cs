@@ -1,0 +1,16 @@
+namespace NorraRio
+{
+	using System.Data.SqlClient;
+	using System.Data.SqlTypes;
+	using System.Data.OleDb;
+	using OrmLib;
+	using System.Web;
+
+
+	/// <summary> 
+	/// Represents a collection of XControlVendor objects.
+	/// </summary> 
+	public class XControlVendorCollection : XControlVendorCollectionOrmTemplate
+	{
+	}
+}
