@@ -508,7 +508,7 @@ namespace BrowserWrapper
 
 				if (input.value.ToLower().Trim() == value.ToLower().Trim())
 				{
-					input.checkeda= true;
+					input.@checked= true;
 					return;;
 				}  
             }
