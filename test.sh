@@ -21,7 +21,7 @@ mono_xunit() {
 	build "$1" || return
 	local dll out
 	dll=$(ls "$(dirname "$1")"/bin/Debug/net48/"$(basename "$1" .csproj)".dll)
-	out=$(cd "$(dirname "$dll")" && xvfb-run -a mono "$xunit_console" "$dll" -noshadow -parallel none 2>&1)
+	out=$(cd "$(dirname "$dll")" && xvfb-run -a mono "$xunit_console" "$(basename "$dll")" -noshadow -parallel none 2>&1)
 	echo "$out"
 	local line
 	line=$(echo "$out" | grep -E 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' | tail -1)
