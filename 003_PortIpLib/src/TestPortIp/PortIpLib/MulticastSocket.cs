@@ -19,7 +19,7 @@ namespace PortLib
 			+ "Man: \"ssdp:discover\"\r\n"
 			+ "MX: 5\r\n"
 			+ "ST: ssdp:all\r\n\r\n";
-		private const String SENDTOIP = "239.255.255.250";
+		private static String SENDTOIP { get { return Environment.GetEnvironmentVariable("SSDP_ADDRESS") ?? "239.255.255.250"; } }
 		private int SENDTOPORT = 1900;
 		private const String ADDPORTMAPPING               = "AddPortMapping";
 		private const String DELETEPORTMAPPING            = "DeletePortMapping";
@@ -83,7 +83,7 @@ namespace PortLib
 						String hostIP = ((IPEndPoint)Remote).Address.ToString();
 						String response = ASCII.GetString(buffer, 0, bytes);
 						String match = hostIP;
-						String matchResult = GetIPs(lastUpdResponse, match);
+						String matchResult = GetIPs(response, match);
 						if (matchResult != null)
 						{
 							response = response + "\n" + matchResult;

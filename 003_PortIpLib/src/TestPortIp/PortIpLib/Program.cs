@@ -13,6 +13,12 @@ namespace PortLib
 			{
 				Application.EnableVisualStyles();
 				Application.SetCompatibleTextRenderingDefault(false);
+				switch (args.Length > 0 ? args[0] : "")
+				{
+					case "port": TestPort(); break;
+					case "udp": TestUdp(); break;
+					case "arp": TestArpPool(); break;
+				}
 			}
 			finally
 			{
