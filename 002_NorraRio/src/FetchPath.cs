@@ -3,7 +3,7 @@ namespace NorraRio
 	using System.Collections;
 	using System.ComponentModel;
 	using OrmLib;
-	using OrmLib.DataManagerBase;
+	using static OrmLib.DataManagerBase;
 
 	public class FetchPath
 	{

@@ -20,7 +20,7 @@ namespace NorraRio
 
 		public CameraVendorCollection FilterBy(string property, Object searchValue)
 		{
-			return FilterBy(property, searchValue, CompareType.Exact);
+			return FilterBy(property, searchValue, CompareType.Equal);
 		}
 
 		public CameraVendorCollection FilterBy(string property, Object searchValue, CompareType comparer)
@@ -50,7 +50,7 @@ namespace NorraRio
 
 		public CameraVendor FindBy(string property, Object searchValue)
 		{
-			return FindBy(property, searchValue, CompareType.Exact);
+			return FindBy(property, searchValue, CompareType.Equal);
 		}
 
 		public CameraVendor FindBy(string property, Object searchValue, CompareType comparer)
@@ -69,7 +69,7 @@ namespace NorraRio
 
 		public CameraVendor FindByCameraVendorID(int searchValue)
 		{
-			return FindByCameraVendorID(searchValue, CompareType.Exact);
+			return FindByCameraVendorID(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendor FindByCameraVendorID(int searchValue, CompareType comparer)
@@ -83,7 +83,7 @@ namespace NorraRio
 		}
 		public CameraVendor FindByCameraVendorID(string searchValue)
 		{
-			return FindByCameraVendorID(Int32.Parse(searchValue), CompareType.Exact);
+			return FindByCameraVendorID(Int32.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendor FindByCameraVendorID(string searchValue, CompareType comparer)
 		{
@@ -92,7 +92,7 @@ namespace NorraRio
 
 		public CameraVendor FindByCameraVendorName(string searchValue)
 		{
-			return FindByCameraVendorName(searchValue, CompareType.Exact);
+			return FindByCameraVendorName(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendor FindByCameraVendorName(string searchValue, CompareType comparer)
@@ -107,7 +107,7 @@ namespace NorraRio
 
 		public CameraVendor FindByCanPublish(SqlBoolean searchValue)
 		{
-			return FindByCanPublish(searchValue, CompareType.Exact);
+			return FindByCanPublish(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendor FindByCanPublish(SqlBoolean searchValue, CompareType comparer)
@@ -121,7 +121,7 @@ namespace NorraRio
 		}
 		public CameraVendor FindByCanPublish(string searchValue)
 		{
-			return FindByCanPublish(SqlBoolean.Parse(searchValue), CompareType.Exact);
+			return FindByCanPublish(SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendor FindByCanPublish(string searchValue, CompareType comparer)
 		{
@@ -130,7 +130,7 @@ namespace NorraRio
 
 		public CameraVendor FindByAddedDate(SqlDateTime searchValue)
 		{
-			return FindByAddedDate(searchValue, CompareType.Exact);
+			return FindByAddedDate(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendor FindByAddedDate(SqlDateTime searchValue, CompareType comparer)
@@ -144,7 +144,7 @@ namespace NorraRio
 		}
 		public CameraVendor FindByAddedDate(string searchValue)
 		{
-			return FindByAddedDate(SqlDateTime.Parse(searchValue), CompareType.Exact);
+			return FindByAddedDate(SqlDateTime.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendor FindByAddedDate(string searchValue, CompareType comparer)
 		{
@@ -153,7 +153,7 @@ namespace NorraRio
 
 		public CameraVendor FindByAddedUserId(SqlInt32 searchValue)
 		{
-			return FindByAddedUserId(searchValue, CompareType.Exact);
+			return FindByAddedUserId(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendor FindByAddedUserId(SqlInt32 searchValue, CompareType comparer)
@@ -167,7 +167,7 @@ namespace NorraRio
 		}
 		public CameraVendor FindByAddedUserId(string searchValue)
 		{
-			return FindByAddedUserId(SqlInt32.Parse(searchValue), CompareType.Exact);
+			return FindByAddedUserId(SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendor FindByAddedUserId(string searchValue, CompareType comparer)
 		{
@@ -176,7 +176,7 @@ namespace NorraRio
 
 		public CameraVendorCollection FilterByCameraVendorID(int searchValue)
 		{
-			return FilterByCameraVendorID(searchValue, CompareType.Exact);
+			return FilterByCameraVendorID(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendorCollection FilterByCameraVendorID(int searchValue, CompareType comparer)
@@ -192,7 +192,7 @@ namespace NorraRio
 		}
 		public CameraVendorCollection FilterByCameraVendorID(string searchValue)
 		{
-			return FilterByCameraVendorID(Int32.Parse(searchValue), CompareType.Exact);
+			return FilterByCameraVendorID(Int32.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendorCollection FilterByCameraVendorID(string searchValue, CompareType comparer)
 		{
@@ -201,7 +201,7 @@ namespace NorraRio
 
 		public CameraVendorCollection FilterByCameraVendorName(string searchValue)
 		{
-			return FilterByCameraVendorName(searchValue, CompareType.Exact);
+			return FilterByCameraVendorName(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendorCollection FilterByCameraVendorName(string searchValue, CompareType comparer)
@@ -218,7 +218,7 @@ namespace NorraRio
 
 		public CameraVendorCollection FilterByCanPublish(SqlBoolean searchValue)
 		{
-			return FilterByCanPublish(searchValue, CompareType.Exact);
+			return FilterByCanPublish(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendorCollection FilterByCanPublish(SqlBoolean searchValue, CompareType comparer)
@@ -234,7 +234,7 @@ namespace NorraRio
 		}
 		public CameraVendorCollection FilterByCanPublish(string searchValue)
 		{
-			return FilterByCanPublish(SqlBoolean.Parse(searchValue), CompareType.Exact);
+			return FilterByCanPublish(SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendorCollection FilterByCanPublish(string searchValue, CompareType comparer)
 		{
@@ -243,7 +243,7 @@ namespace NorraRio
 
 		public CameraVendorCollection FilterByAddedDate(SqlDateTime searchValue)
 		{
-			return FilterByAddedDate(searchValue, CompareType.Exact);
+			return FilterByAddedDate(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendorCollection FilterByAddedDate(SqlDateTime searchValue, CompareType comparer)
@@ -259,7 +259,7 @@ namespace NorraRio
 		}
 		public CameraVendorCollection FilterByAddedDate(string searchValue)
 		{
-			return FilterByAddedDate(SqlDateTime.Parse(searchValue), CompareType.Exact);
+			return FilterByAddedDate(SqlDateTime.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendorCollection FilterByAddedDate(string searchValue, CompareType comparer)
 		{
@@ -268,7 +268,7 @@ namespace NorraRio
 
 		public CameraVendorCollection FilterByAddedUserId(SqlInt32 searchValue)
 		{
-			return FilterByAddedUserId(searchValue, CompareType.Exact);
+			return FilterByAddedUserId(searchValue, CompareType.Equal);
 		}
 
 		public CameraVendorCollection FilterByAddedUserId(SqlInt32 searchValue, CompareType comparer)
@@ -284,7 +284,7 @@ namespace NorraRio
 		}
 		public CameraVendorCollection FilterByAddedUserId(string searchValue)
 		{
-			return FilterByAddedUserId(SqlInt32.Parse(searchValue), CompareType.Exact);
+			return FilterByAddedUserId(SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		public CameraVendorCollection FilterByAddedUserId(string searchValue, CompareType comparer)
 		{

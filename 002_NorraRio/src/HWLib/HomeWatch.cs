@@ -3,7 +3,7 @@ using System;
 
 namespace NorraRio
 {
-	public abstract class DeviceOrmTemplate : OrmLib.Business
+	public abstract class DeviceOrmTemplate : Business
 	{
 
 		#region The Constructor and Indexers

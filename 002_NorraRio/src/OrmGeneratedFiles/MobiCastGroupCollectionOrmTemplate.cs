@@ -41,7 +41,7 @@ namespace NorraRio
         ///<returns>MobiCastGroupCollection</returns>
         public MobiCastGroupCollection FilterBy(string property, object searchValue)
         {
-            return FilterBy(property,searchValue, CompareType.Equals);
+            return FilterBy(property,searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -70,7 +70,7 @@ namespace NorraRio
         /// <returns>MobiCastGroupCollection</returns>
         public MobiCastGroupCollection SortBy(string property)
         {
-            return SortBy(property,SortDirection.ASC);
+            return SortBy(property,SortDirection.Ascending);
         }
 
         ///<summary>
@@ -82,7 +82,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortBy(string property, SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer(property));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }
@@ -95,7 +95,7 @@ namespace NorraRio
         /// <returns>MobiCastGroup</returns>
         public MobiCastGroup FindBy(string property, object searchValue)
         {
-            return FindBy(property,searchValue, CompareType.Equals);
+            return FindBy(property,searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -132,7 +132,7 @@ namespace NorraRio
         ///<param name="searchValue">Int32 MobiCastGroupId to match with</param>
         public MobiCastGroup FindByMobiCastGroupId(int searchValue)
         {
-            return FindByMobiCastGroupId(searchValue, CompareType.Equals);
+            return FindByMobiCastGroupId(searchValue, CompareType.Equal);
         }
 
          
@@ -157,7 +157,7 @@ namespace NorraRio
         ///<param name="searchValue">Int32 MobiCastGroupId to match with</param>
         public MobiCastGroup FindByMobiCastGroupId(string searchValue)
         {
-            return FindByMobiCastGroupId(Int32.Parse(searchValue), CompareType.Equals);
+            return FindByMobiCastGroupId(Int32.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -172,7 +172,7 @@ namespace NorraRio
         ///<param name="searchValue">SqlInt32 UserId to match with</param>
         public MobiCastGroup FindByUserId(SqlInt32 searchValue)
         {
-            return FindByUserId(searchValue, CompareType.Equals);
+            return FindByUserId(searchValue, CompareType.Equal);
         }
 
          
@@ -197,7 +197,7 @@ namespace NorraRio
         ///<param name="searchValue">SqlInt32 UserId to match with</param>
         public MobiCastGroup FindByUserId(string searchValue)
         {
-            return FindByUserId(SqlInt32.Parse(searchValue), CompareType.Equals);
+            return FindByUserId(SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -212,7 +212,7 @@ namespace NorraRio
         ///<param name="searchValue">String CellNo to match with</param>
         public MobiCastGroup FindByCellNo(string searchValue)
         {
-            return FindByCellNo(searchValue, CompareType.Equals);
+            return FindByCellNo(searchValue, CompareType.Equal);
         }
 
          
@@ -237,7 +237,7 @@ namespace NorraRio
         ///<param name="searchValue">SqlInt32 ServiceProviderID to match with</param>
         public MobiCastGroup FindByServiceProviderID(SqlInt32 searchValue)
         {
-            return FindByServiceProviderID(searchValue, CompareType.Equals);
+            return FindByServiceProviderID(searchValue, CompareType.Equal);
         }
 
          
@@ -262,7 +262,7 @@ namespace NorraRio
         ///<param name="searchValue">SqlInt32 ServiceProviderID to match with</param>
         public MobiCastGroup FindByServiceProviderID(string searchValue)
         {
-            return FindByServiceProviderID(SqlInt32.Parse(searchValue), CompareType.Equals);
+            return FindByServiceProviderID(SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -277,7 +277,7 @@ namespace NorraRio
         ///<param name="searchValue">String Email to match with</param>
         public MobiCastGroup FindByEmail(string searchValue)
         {
-            return FindByEmail(searchValue, CompareType.Equals);
+            return FindByEmail(searchValue, CompareType.Equal);
         }
 
          
@@ -302,7 +302,7 @@ namespace NorraRio
         ///<param name="searchValue">SqlBoolean IsActive to match with</param>
         public MobiCastGroup FindByIsActive(SqlBoolean searchValue)
         {
-            return FindByIsActive(searchValue, CompareType.Equals);
+            return FindByIsActive(searchValue, CompareType.Equal);
         }
 
          
@@ -327,7 +327,7 @@ namespace NorraRio
         ///<param name="searchValue">SqlBoolean IsActive to match with</param>
         public MobiCastGroup FindByIsActive(string searchValue)
         {
-            return FindByIsActive(SqlBoolean.Parse(searchValue), CompareType.Equals);
+            return FindByIsActive(SqlBoolean.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -342,7 +342,7 @@ namespace NorraRio
         ///<param name="searchValue">String Name to match with</param>
         public MobiCastGroup FindByName(string searchValue)
         {
-            return FindByName(searchValue, CompareType.Equals);
+            return FindByName(searchValue, CompareType.Equal);
         }
 
          
@@ -371,7 +371,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByMobiCastGroupId(int searchValue)
         {
-            return FilterByMobiCastGroupId(searchValue, CompareType.Equals);
+            return FilterByMobiCastGroupId(searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -398,7 +398,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByMobiCastGroupId(string searchValue)
         {
-            return FilterByMobiCastGroupId(Int32.Parse(searchValue), CompareType.Equals);
+            return FilterByMobiCastGroupId(Int32.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -414,7 +414,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByUserId(SqlInt32 searchValue)
         {
-            return FilterByUserId(searchValue, CompareType.Equals);
+            return FilterByUserId(searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -441,7 +441,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByUserId(string searchValue)
         {
-            return FilterByUserId(SqlInt32.Parse(searchValue), CompareType.Equals);
+            return FilterByUserId(SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -457,7 +457,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByCellNo(string searchValue)
         {
-            return FilterByCellNo(searchValue, CompareType.Equals);
+            return FilterByCellNo(searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -484,7 +484,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByServiceProviderID(SqlInt32 searchValue)
         {
-            return FilterByServiceProviderID(searchValue, CompareType.Equals);
+            return FilterByServiceProviderID(searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -511,7 +511,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByServiceProviderID(string searchValue)
         {
-            return FilterByServiceProviderID(SqlInt32.Parse(searchValue), CompareType.Equals);
+            return FilterByServiceProviderID(SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -527,7 +527,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByEmail(string searchValue)
         {
-            return FilterByEmail(searchValue, CompareType.Equals);
+            return FilterByEmail(searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -554,7 +554,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByIsActive(SqlBoolean searchValue)
         {
-            return FilterByIsActive(searchValue, CompareType.Equals);
+            return FilterByIsActive(searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -581,7 +581,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByIsActive(string searchValue)
         {
-            return FilterByIsActive(SqlBoolean.Parse(searchValue), CompareType.Equals);
+            return FilterByIsActive(SqlBoolean.Parse(searchValue), CompareType.Equal);
         }
 
 
@@ -597,7 +597,7 @@ namespace NorraRio
         ///<remarks>The default CompareType is Equals</remarks>
         public MobiCastGroupCollection FilterByName(string searchValue)
         {
-            return FilterByName(searchValue, CompareType.Equals);
+            return FilterByName(searchValue, CompareType.Equal);
         }
 
         ///<summary>
@@ -628,7 +628,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortByMobiCastGroupId(SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer("MobiCastGroupId"));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }
@@ -639,7 +639,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortByUserId(SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer("UserId"));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }
@@ -650,7 +650,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortByCellNo(SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer("CellNo"));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }
@@ -661,7 +661,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortByServiceProviderID(SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer("ServiceProviderID"));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }
@@ -672,7 +672,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortByEmail(SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer("Email"));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }
@@ -683,7 +683,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortByIsActive(SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer("IsActive"));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }
@@ -694,7 +694,7 @@ namespace NorraRio
         public MobiCastGroupCollection SortByName(SortDirection sortDirection)
         {
             InnerList.Sort(new OrmLib.ObjectPropertyComparer("Name"));
-            if (sortDirection == SortDirection.DESC)
+            if (sortDirection == SortDirection.Descending)
                 InnerList.Reverse();
             return (MobiCastGroupCollection)this;
         }

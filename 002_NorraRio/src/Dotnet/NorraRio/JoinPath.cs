@@ -4,7 +4,7 @@ namespace NorraRio
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using OrmLib;
-    using OrmLib.DataManagerBase;
+    using static OrmLib.DataManagerBase;
 
     public class JoinPath
     {

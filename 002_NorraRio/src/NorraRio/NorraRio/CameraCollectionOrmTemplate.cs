@@ -26,7 +26,7 @@ namespace NorraRio
 		
 		public CameraCollection FilterBy(string property, object searchValue)
 		{
-			return FilterBy(property, searchValue, CompareType.None);	
+			return FilterBy(property, searchValue, CompareType.Equal);	
 		}
 		
 		public CameraCollection FilterBy(string property, object searchValue, 
@@ -62,7 +62,7 @@ namespace NorraRio
 		
 		public Camera FindBy(string property, object searchValue)
 		{
-			return FindBy(property, searchValue, CompareType.None); 
+			return FindBy(property, searchValue, CompareType.Equal); 
 		}
 		
 		public Camera FindBy(string property, object searchValue, CompareType comparer)
@@ -84,7 +84,7 @@ namespace NorraRio
 		
 		public Camera FindByCameraID(int searchValue)
 		{
-			return FindByCameraID(searchValue, CompareType.None);
+			return FindByCameraID(searchValue, CompareType.Equal);
 		}
 		
 		public Camera FindByCameraID(int searchValue, CompareType comparer)
@@ -101,7 +101,7 @@ namespace NorraRio
 		
 		public Camera FindByCameraID(string searchValue)
 		{
-			return FindByCameraID(int.Parse(searchValue), CompareType.None);
+			return FindByCameraID(int.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public Camera FindByCameraID(string searchValue, CompareType comparer)
@@ -110,7 +110,7 @@ namespace NorraRio
 		}
 		public Camera FindByCameraDesc(string searchValue)
 		{
-			return FindByCameraDesc(searchValue, CompareType.None);
+			return FindByCameraDesc(searchValue, CompareType.Equal);
 		}
 		
 		public Camera FindByCameraDesc(string searchValue, CompareType comparer)
@@ -127,7 +127,7 @@ namespace NorraRio
 		
 		public Camera FindByDeviceID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindByDeviceID(searchValue, CompareType.None);
+			return FindByDeviceID(searchValue, CompareType.Equal);
 		}
 		
 		public Camera FindByDeviceID(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -144,7 +144,7 @@ namespace NorraRio
 		
 		public Camera FindByDeviceID(string searchValue)
 		{
-			return FindByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FindByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public Camera FindByDeviceID(string searchValue, CompareType comparer)
@@ -153,7 +153,7 @@ namespace NorraRio
 		}
 		public Camera FindByParamS(string searchValue)
 		{
-			return FindByParamS(searchValue, CompareType.None);
+			return FindByParamS(searchValue, CompareType.Equal);
 		}
 		
 		public Camera FindByParamS(string searchValue, CompareType comparer)
@@ -169,7 +169,7 @@ namespace NorraRio
 		}
 		public Camera FindByParamV(string searchValue)
 		{
-			return FindByParamV(searchValue, CompareType.None);
+			return FindByParamV(searchValue, CompareType.Equal);
 		}
 		
 		public Camera FindByParamV(string searchValue, CompareType comparer)
@@ -186,7 +186,7 @@ namespace NorraRio
 		
 		public Camera FindByChannelNo(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindByChannelNo(searchValue, CompareType.None);
+			return FindByChannelNo(searchValue, CompareType.Equal);
 		}
 		
 		public Camera FindByChannelNo(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -203,7 +203,7 @@ namespace NorraRio
 		
 		public Camera FindByChannelNo(string searchValue)
 		{
-			return FindByChannelNo(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FindByChannelNo(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public Camera FindByChannelNo(string searchValue, CompareType comparer)
@@ -212,7 +212,7 @@ namespace NorraRio
 		}
 		public Camera FindByIsactive(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FindByIsactive(searchValue, CompareType.None);
+			return FindByIsactive(searchValue, CompareType.Equal);
 		}
 		
 		public Camera FindByIsactive(System.Data.SqlTypes.SqlBoolean searchValue, CompareType comparer)
@@ -229,7 +229,7 @@ namespace NorraRio
 		
 		public Camera FindByIsactive(string searchValue)
 		{
-			return FindByIsactive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.None);
+			return FindByIsactive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public Camera FindByIsactive(string searchValue, CompareType comparer)
@@ -238,7 +238,7 @@ namespace NorraRio
 		}
 		public CameraCollection FilterByCameraID(int searchValue)
 		{
-			return FilterByCameraID(searchValue, CompareType.None);
+			return FilterByCameraID(searchValue, CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByCameraID(int searchValue, CompareType comparer)
@@ -259,7 +259,7 @@ namespace NorraRio
 		
 		public CameraCollection FilterByCameraID(string searchValue)
 		{
-			return FilterByCameraID(int.Parse(searchValue), CompareType.None);
+			return FilterByCameraID(int.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByCameraID(string searchValue, CompareType comparer)
@@ -268,7 +268,7 @@ namespace NorraRio
 		}
 		public CameraCollection FilterByCameraDesc(string searchValue)
 		{
-			return FilterByCameraDesc(searchValue, CompareType.None);
+			return FilterByCameraDesc(searchValue, CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByCameraDesc(string searchValue, CompareType comparer)
@@ -289,7 +289,7 @@ namespace NorraRio
 		
 		public CameraCollection FilterByDeviceID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterByDeviceID(searchValue, CompareType.None);
+			return FilterByDeviceID(searchValue, CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByDeviceID(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -310,7 +310,7 @@ namespace NorraRio
 		
 		public CameraCollection FilterByDeviceID(string searchValue)
 		{
-			return FilterByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FilterByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByDeviceID(string searchValue, CompareType comparer)
@@ -319,7 +319,7 @@ namespace NorraRio
 		}
 		public CameraCollection FilterByParamS(string searchValue)
 		{
-			return FilterByParamS(searchValue, CompareType.None);
+			return FilterByParamS(searchValue, CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByParamS(string searchValue, CompareType comparer)
@@ -339,7 +339,7 @@ namespace NorraRio
 		}
 		public CameraCollection FilterByParamV(string searchValue)
 		{
-			return FilterByParamV(searchValue, CompareType.None);
+			return FilterByParamV(searchValue, CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByParamV(string searchValue, CompareType comparer)
@@ -360,7 +360,7 @@ namespace NorraRio
 		
 		public CameraCollection FilterByChannelNo(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterByChannelNo(searchValue, CompareType.None);
+			return FilterByChannelNo(searchValue, CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByChannelNo(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -381,7 +381,7 @@ namespace NorraRio
 		
 		public CameraCollection FilterByChannelNo(string searchValue)
 		{
-			return FilterByChannelNo(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FilterByChannelNo(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByChannelNo(string searchValue, CompareType comparer)
@@ -390,7 +390,7 @@ namespace NorraRio
 		}
 		public CameraCollection FilterByIsactive(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FilterByIsactive(searchValue, CompareType.None);
+			return FilterByIsactive(searchValue, CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByIsactive(System.Data.SqlTypes.SqlBoolean searchValue, CompareType comparer)
@@ -411,7 +411,7 @@ namespace NorraRio
 		
 		public CameraCollection FilterByIsactive(string searchValue)
 		{
-			return FilterByIsactive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.None);
+			return FilterByIsactive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public CameraCollection FilterByIsactive(string searchValue, CompareType comparer)

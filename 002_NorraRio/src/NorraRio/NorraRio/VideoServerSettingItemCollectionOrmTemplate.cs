@@ -26,7 +26,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItemCollection FilterBy(string property, object searchValue)
 		{
-			return FilterBy(property, searchValue, CompareType.None);	
+			return FilterBy(property, searchValue, CompareType.Equal);	
 		}
 		
 		public VideoServerSettingItemCollection FilterBy(string property, object searchValue, 
@@ -62,7 +62,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItem FindBy(string property, object searchValue)
 		{
-			return FindBy(property, searchValue, CompareType.None); 
+			return FindBy(property, searchValue, CompareType.Equal); 
 		}
 		
 		public VideoServerSettingItem FindBy(string property, object searchValue, CompareType comparer)
@@ -84,7 +84,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItem FindByVideoServerSettingItemId(int searchValue)
 		{
-			return FindByVideoServerSettingItemId(searchValue, CompareType.None);
+			return FindByVideoServerSettingItemId(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindByVideoServerSettingItemId(int searchValue, CompareType comparer)
@@ -101,7 +101,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItem FindByVideoServerSettingItemId(string searchValue)
 		{
-			return FindByVideoServerSettingItemId(int.Parse(searchValue), CompareType.None);
+			return FindByVideoServerSettingItemId(int.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindByVideoServerSettingItemId(string searchValue, CompareType comparer)
@@ -110,7 +110,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItem FindByVideoServerId(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindByVideoServerId(searchValue, CompareType.None);
+			return FindByVideoServerId(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindByVideoServerId(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -127,7 +127,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItem FindByVideoServerId(string searchValue)
 		{
-			return FindByVideoServerId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FindByVideoServerId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindByVideoServerId(string searchValue, CompareType comparer)
@@ -136,7 +136,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItem FindBySettingItemId(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindBySettingItemId(searchValue, CompareType.None);
+			return FindBySettingItemId(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindBySettingItemId(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -153,7 +153,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItem FindBySettingItemId(string searchValue)
 		{
-			return FindBySettingItemId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FindBySettingItemId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindBySettingItemId(string searchValue, CompareType comparer)
@@ -162,7 +162,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItem FindByHttpMethod(string searchValue)
 		{
-			return FindByHttpMethod(searchValue, CompareType.None);
+			return FindByHttpMethod(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindByHttpMethod(string searchValue, CompareType comparer)
@@ -178,7 +178,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItem FindByServerSideHandler(string searchValue)
 		{
-			return FindByServerSideHandler(searchValue, CompareType.None);
+			return FindByServerSideHandler(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItem FindByServerSideHandler(string searchValue, CompareType comparer)
@@ -194,7 +194,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItemCollection FilterByVideoServerSettingItemId(int searchValue)
 		{
-			return FilterByVideoServerSettingItemId(searchValue, CompareType.None);
+			return FilterByVideoServerSettingItemId(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterByVideoServerSettingItemId(int searchValue, CompareType comparer)
@@ -215,7 +215,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItemCollection FilterByVideoServerSettingItemId(string searchValue)
 		{
-			return FilterByVideoServerSettingItemId(int.Parse(searchValue), CompareType.None);
+			return FilterByVideoServerSettingItemId(int.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterByVideoServerSettingItemId(string searchValue, CompareType comparer)
@@ -224,7 +224,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItemCollection FilterByVideoServerId(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterByVideoServerId(searchValue, CompareType.None);
+			return FilterByVideoServerId(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterByVideoServerId(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -245,7 +245,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItemCollection FilterByVideoServerId(string searchValue)
 		{
-			return FilterByVideoServerId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FilterByVideoServerId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterByVideoServerId(string searchValue, CompareType comparer)
@@ -254,7 +254,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItemCollection FilterBySettingItemId(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterBySettingItemId(searchValue, CompareType.None);
+			return FilterBySettingItemId(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterBySettingItemId(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -275,7 +275,7 @@ namespace NorraRio
 		
 		public VideoServerSettingItemCollection FilterBySettingItemId(string searchValue)
 		{
-			return FilterBySettingItemId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.None);
+			return FilterBySettingItemId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterBySettingItemId(string searchValue, CompareType comparer)
@@ -284,7 +284,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItemCollection FilterByHttpMethod(string searchValue)
 		{
-			return FilterByHttpMethod(searchValue, CompareType.None);
+			return FilterByHttpMethod(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterByHttpMethod(string searchValue, CompareType comparer)
@@ -304,7 +304,7 @@ namespace NorraRio
 		}
 		public VideoServerSettingItemCollection FilterByServerSideHandler(string searchValue)
 		{
-			return FilterByServerSideHandler(searchValue, CompareType.None);
+			return FilterByServerSideHandler(searchValue, CompareType.Equal);
 		}
 		
 		public VideoServerSettingItemCollection FilterByServerSideHandler(string searchValue, CompareType comparer)

@@ -32,7 +32,7 @@ namespace NorraRio {
 		public FAQCollection FilterBy(string property, object searchValue)
 		{
  
-			return FilterBy(property, searchValue, CompareType.Equals);
+			return FilterBy(property, searchValue, CompareType.Equal);
 		}
  
 		public FAQCollection FilterBy(
@@ -75,7 +75,7 @@ namespace NorraRio {
 		public FAQ FindBy(string property, object searchValue)
 		{
 		
-			return FindBy(property, searchValue, CompareType.Equals);
+			return FindBy(property, searchValue, CompareType.Equal);
 		}
  
 		public FAQ FindBy(
@@ -104,7 +104,7 @@ namespace NorraRio {
 		#region Find By Methods for field FAQID
 		public FAQ FindByFAQID(int searchValue)
 		{
-			return FindByFAQID(searchValue, CompareType.Equals);
+			return FindByFAQID(searchValue, CompareType.Equal);
 		}
  
 		public FAQ FindByFAQID(int searchValue, CompareType comparer)
@@ -122,7 +122,7 @@ namespace NorraRio {
 	
 		public FAQ FindByFAQID(string searchValue)
 		{
-			return FindByFAQID( int.Parse(searchValue), CompareType.Equals);
+			return FindByFAQID( int.Parse(searchValue), CompareType.Equal);
 		}
  
 		public FAQ FindByFAQID(string searchValue, CompareType comparer)
@@ -134,7 +134,7 @@ namespace NorraRio {
 		#region Find By Methods for field Question
 		public FAQ FindByQuestion(string searchValue)
 		{
-			return FindByQuestion(searchValue, CompareType.Equals);
+			return FindByQuestion(searchValue, CompareType.Equal);
 		}
  
 		public FAQ FindByQuestion(string searchValue, CompareType comparer)
@@ -154,7 +154,7 @@ namespace NorraRio {
 		#region Find By Methods for field Answer
 		public FAQ FindByAnswer(string searchValue)
 		{
-			return FindByAnswer(searchValue, CompareType.Equals);
+			return FindByAnswer(searchValue, CompareType.Equal);
 		}
  
 		public FAQ FindByAnswer(string searchValue, CompareType comparer)
@@ -174,7 +174,7 @@ namespace NorraRio {
 		#region Find By Methods for field Seq
 		public FAQ FindBySeq(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindBySeq(searchValue, CompareType.Equals);
+			return FindBySeq(searchValue, CompareType.Equal);
 		}
  
 		public FAQ FindBySeq(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -192,7 +192,7 @@ namespace NorraRio {
 	
 		public FAQ FindBySeq(string searchValue)
 		{
-			return FindBySeq( System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+			return FindBySeq( System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
  
 		public FAQ FindBySeq(string searchValue, CompareType comparer)
@@ -204,7 +204,7 @@ namespace NorraRio {
 		#region Find By Methods for field TypeID
 		public FAQ FindByTypeID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindByTypeID(searchValue, CompareType.Equals);
+			return FindByTypeID(searchValue, CompareType.Equal);
 		}
  
 		public FAQ FindByTypeID(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -222,7 +222,7 @@ namespace NorraRio {
 	
 		public FAQ FindByTypeID(string searchValue)
 		{
-			return FindByTypeID( System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+			return FindByTypeID( System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
  
 		public FAQ FindByTypeID(string searchValue, CompareType comparer)
@@ -234,7 +234,7 @@ namespace NorraRio {
 		#region Filter By Methods for field FAQID
 		public FAQCollection FilterByFAQID(int searchValue)
 		{
-			return FilterByFAQID(searchValue, CompareType.Equals);
+			return FilterByFAQID(searchValue, CompareType.Equal);
 		}
  
 		public FAQCollection FilterByFAQID(int searchValue, CompareType comparer)
@@ -253,7 +253,7 @@ namespace NorraRio {
 	
 		public FAQCollection FilterByFAQID(string searchValue)
 		{
-			return FilterByFAQID(int.Parse(searchValue), CompareType.Equals);
+			return FilterByFAQID(int.Parse(searchValue), CompareType.Equal);
 		}
  
 		public FAQCollection FilterByFAQID(string searchValue, CompareType comparer)
@@ -265,7 +265,7 @@ namespace NorraRio {
 		#region Filter By Methods for field Question
 		public FAQCollection FilterByQuestion(string searchValue)
 		{
-			return FilterByQuestion(searchValue, CompareType.Equals);
+			return FilterByQuestion(searchValue, CompareType.Equal);
 		}
  
 		public FAQCollection FilterByQuestion(string searchValue, CompareType comparer)
@@ -286,7 +286,7 @@ namespace NorraRio {
 		#region Filter By Methods for field Answer
 		public FAQCollection FilterByAnswer(string searchValue)
 		{
-			return FilterByAnswer(searchValue, CompareType.Equals);
+			return FilterByAnswer(searchValue, CompareType.Equal);
 		}
  
 		public FAQCollection FilterByAnswer(string searchValue, CompareType comparer)
@@ -307,7 +307,7 @@ namespace NorraRio {
 		#region Filter By Methods for field Seq
 		public FAQCollection FilterBySeq(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterBySeq(searchValue, CompareType.Equals);
+			return FilterBySeq(searchValue, CompareType.Equal);
 		}
  
 		public FAQCollection FilterBySeq(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -326,7 +326,7 @@ namespace NorraRio {
 	
 		public FAQCollection FilterBySeq(string searchValue)
 		{
-			return FilterBySeq(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+			return FilterBySeq(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
  
 		public FAQCollection FilterBySeq(string searchValue, CompareType comparer)
@@ -338,7 +338,7 @@ namespace NorraRio {
 		#region Filter By Methods for field TypeID
 		public FAQCollection FilterByTypeID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterByTypeID(searchValue, CompareType.Equals);
+			return FilterByTypeID(searchValue, CompareType.Equal);
 		}
  
 		public FAQCollection FilterByTypeID(System.Data.SqlTypes.SqlInt32 searchValue, CompareType comparer)
@@ -357,7 +357,7 @@ namespace NorraRio {
 	
 		public FAQCollection FilterByTypeID(string searchValue)
 		{
-			return FilterByTypeID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+			return FilterByTypeID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
 		}
  
 		public FAQCollection FilterByTypeID(string searchValue, CompareType comparer)

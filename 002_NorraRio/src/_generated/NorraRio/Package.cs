@@ -32,7 +32,7 @@ namespace NorraRio {
 		public PackageCollection FilterBy(string property, object searchValue)
 		{
  
-			return FilterBy(property, searchValue, CompareType.Equals);
+			return FilterBy(property, searchValue, CompareType.Equal);
 		}
  
 		public PackageCollection FilterBy(
@@ -75,7 +75,7 @@ namespace NorraRio {
 		public Package FindBy(string property, object searchValue)
 		{
 		
-			return FindBy(property, searchValue, CompareType.Equals);
+			return FindBy(property, searchValue, CompareType.Equal);
 		}
  
 		public Package FindBy(
@@ -104,7 +104,7 @@ namespace NorraRio {
 		#region Find By Methods for field PackageID
 		public Package FindByPackageID(int searchValue)
 		{
-			return FindByPackageID(searchValue, CompareType.Equals);
+			return FindByPackageID(searchValue, CompareType.Equal);
 		}
  
 		public Package FindByPackageID(int searchValue, CompareType comparer)
@@ -122,7 +122,7 @@ namespace NorraRio {
 	
 		public Package FindByPackageID(string searchValue)
 		{
-			return FindByPackageID( int.Parse(searchValue), CompareType.Equals);
+			return FindByPackageID( int.Parse(searchValue), CompareType.Equal);
 		}
  
 		public Package FindByPackageID(string searchValue, CompareType comparer)
@@ -134,7 +134,7 @@ namespace NorraRio {
 		#region Find By Methods for field PackageName
 		public Package FindByPackageName(string searchValue)
 		{
-			return FindByPackageName(searchValue, CompareType.Equals);
+			return FindByPackageName(searchValue, CompareType.Equal);
 		}
  
 		public Package FindByPackageName(string searchValue, CompareType comparer)
@@ -154,7 +154,7 @@ namespace NorraRio {
 		#region Find By Methods for field Application
 		public Package FindByApplication(string searchValue)
 		{
-			return FindByApplication(searchValue, CompareType.Equals);
+			return FindByApplication(searchValue, CompareType.Equal);
 		}
  
 		public Package FindByApplication(string searchValue, CompareType comparer)
@@ -174,7 +174,7 @@ namespace NorraRio {
 		#region Find By Methods for field NeedPhoneLine
 		public Package FindByNeedPhoneLine(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FindByNeedPhoneLine(searchValue, CompareType.Equals);
+			return FindByNeedPhoneLine(searchValue, CompareType.Equal);
 		}
  
 		public Package FindByNeedPhoneLine(System.Data.SqlTypes.SqlBoolean searchValue, CompareType comparer)
@@ -192,7 +192,7 @@ namespace NorraRio {
 	
 		public Package FindByNeedPhoneLine(string searchValue)
 		{
-			return FindByNeedPhoneLine( System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+			return FindByNeedPhoneLine( System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
  
 		public Package FindByNeedPhoneLine(string searchValue, CompareType comparer)
@@ -204,7 +204,7 @@ namespace NorraRio {
 		#region Find By Methods for field NeedInternet
 		public Package FindByNeedInternet(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FindByNeedInternet(searchValue, CompareType.Equals);
+			return FindByNeedInternet(searchValue, CompareType.Equal);
 		}
  
 		public Package FindByNeedInternet(System.Data.SqlTypes.SqlBoolean searchValue, CompareType comparer)
@@ -222,7 +222,7 @@ namespace NorraRio {
 	
 		public Package FindByNeedInternet(string searchValue)
 		{
-			return FindByNeedInternet( System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+			return FindByNeedInternet( System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
  
 		public Package FindByNeedInternet(string searchValue, CompareType comparer)
@@ -234,7 +234,7 @@ namespace NorraRio {
 		#region Find By Methods for field HowDoesItWork
 		public Package FindByHowDoesItWork(string searchValue)
 		{
-			return FindByHowDoesItWork(searchValue, CompareType.Equals);
+			return FindByHowDoesItWork(searchValue, CompareType.Equal);
 		}
  
 		public Package FindByHowDoesItWork(string searchValue, CompareType comparer)
@@ -254,7 +254,7 @@ namespace NorraRio {
 		#region Filter By Methods for field PackageID
 		public PackageCollection FilterByPackageID(int searchValue)
 		{
-			return FilterByPackageID(searchValue, CompareType.Equals);
+			return FilterByPackageID(searchValue, CompareType.Equal);
 		}
  
 		public PackageCollection FilterByPackageID(int searchValue, CompareType comparer)
@@ -273,7 +273,7 @@ namespace NorraRio {
 	
 		public PackageCollection FilterByPackageID(string searchValue)
 		{
-			return FilterByPackageID(int.Parse(searchValue), CompareType.Equals);
+			return FilterByPackageID(int.Parse(searchValue), CompareType.Equal);
 		}
  
 		public PackageCollection FilterByPackageID(string searchValue, CompareType comparer)
@@ -285,7 +285,7 @@ namespace NorraRio {
 		#region Filter By Methods for field PackageName
 		public PackageCollection FilterByPackageName(string searchValue)
 		{
-			return FilterByPackageName(searchValue, CompareType.Equals);
+			return FilterByPackageName(searchValue, CompareType.Equal);
 		}
  
 		public PackageCollection FilterByPackageName(string searchValue, CompareType comparer)
@@ -306,7 +306,7 @@ namespace NorraRio {
 		#region Filter By Methods for field Application
 		public PackageCollection FilterByApplication(string searchValue)
 		{
-			return FilterByApplication(searchValue, CompareType.Equals);
+			return FilterByApplication(searchValue, CompareType.Equal);
 		}
  
 		public PackageCollection FilterByApplication(string searchValue, CompareType comparer)
@@ -327,7 +327,7 @@ namespace NorraRio {
 		#region Filter By Methods for field NeedPhoneLine
 		public PackageCollection FilterByNeedPhoneLine(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FilterByNeedPhoneLine(searchValue, CompareType.Equals);
+			return FilterByNeedPhoneLine(searchValue, CompareType.Equal);
 		}
  
 		public PackageCollection FilterByNeedPhoneLine(System.Data.SqlTypes.SqlBoolean searchValue, CompareType comparer)
@@ -346,7 +346,7 @@ namespace NorraRio {
 	
 		public PackageCollection FilterByNeedPhoneLine(string searchValue)
 		{
-			return FilterByNeedPhoneLine(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+			return FilterByNeedPhoneLine(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
  
 		public PackageCollection FilterByNeedPhoneLine(string searchValue, CompareType comparer)
@@ -358,7 +358,7 @@ namespace NorraRio {
 		#region Filter By Methods for field NeedInternet
 		public PackageCollection FilterByNeedInternet(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FilterByNeedInternet(searchValue, CompareType.Equals);
+			return FilterByNeedInternet(searchValue, CompareType.Equal);
 		}
  
 		public PackageCollection FilterByNeedInternet(System.Data.SqlTypes.SqlBoolean searchValue, CompareType comparer)
@@ -377,7 +377,7 @@ namespace NorraRio {
 	
 		public PackageCollection FilterByNeedInternet(string searchValue)
 		{
-			return FilterByNeedInternet(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+			return FilterByNeedInternet(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
 		}
  
 		public PackageCollection FilterByNeedInternet(string searchValue, CompareType comparer)
@@ -389,7 +389,7 @@ namespace NorraRio {
 		#region Filter By Methods for field HowDoesItWork
 		public PackageCollection FilterByHowDoesItWork(string searchValue)
 		{
-			return FilterByHowDoesItWork(searchValue, CompareType.Equals);
+			return FilterByHowDoesItWork(searchValue, CompareType.Equal);
 		}
  
 		public PackageCollection FilterByHowDoesItWork(string searchValue, CompareType comparer)

@@ -35,7 +35,7 @@ namespace NorraRio
 		/// </returns>
  		public TmpMonitorCollection FilterBy(string property, object searchValue)
 		{
-		    return FilterBy(property, searchValue, CompareType.Equals);
+		    return FilterBy(property, searchValue, CompareType.Equal);
 		}
 		
 		/// <summary>
@@ -95,7 +95,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitor FindBy(string property, object searchValue)
 		{
-		    return FindBy(property, searchValue, CompareType.Equals);
+		    return FindBy(property, searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -135,7 +135,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitor FindByTmpMonitorId(int searchValue)
 		{
-			return FindByTmpMonitorId(searchValue, CompareType.Equals);
+			return FindByTmpMonitorId(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace NorraRio
 		
 		public TmpMonitor FindByTmpMonitorId(string searchValue)
 		{
-		    return FindByTmpMonitorId(int.Parse(searchValue), CompareType.Equals);
+		    return FindByTmpMonitorId(int.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitor FindByTmpMonitorId(string searchValue, CompareType comparer)
@@ -175,7 +175,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitor FindByStartDateTime(System.Data.SqlTypes.SqlDateTime searchValue)
 		{
-			return FindByStartDateTime(searchValue, CompareType.Equals);
+			return FindByStartDateTime(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -198,7 +198,7 @@ namespace NorraRio
 		
 		public TmpMonitor FindByStartDateTime(string searchValue)
 		{
-		    return FindByStartDateTime(System.Data.SqlTypes.SqlDateTime.Parse(searchValue), CompareType.Equals);
+		    return FindByStartDateTime(System.Data.SqlTypes.SqlDateTime.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitor FindByStartDateTime(string searchValue, CompareType comparer)
@@ -215,7 +215,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitor FindByToken(string searchValue)
 		{
-			return FindByToken(searchValue, CompareType.Equals);
+			return FindByToken(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -245,7 +245,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitor FindByIsActive(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FindByIsActive(searchValue, CompareType.Equals);
+			return FindByIsActive(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -268,7 +268,7 @@ namespace NorraRio
 		
 		public TmpMonitor FindByIsActive(string searchValue)
 		{
-		    return FindByIsActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+		    return FindByIsActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitor FindByIsActive(string searchValue, CompareType comparer)
@@ -285,7 +285,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitor FindByDeviceId(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindByDeviceId(searchValue, CompareType.Equals);
+			return FindByDeviceId(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace NorraRio
 		
 		public TmpMonitor FindByDeviceId(string searchValue)
 		{
-		    return FindByDeviceId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+		    return FindByDeviceId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitor FindByDeviceId(string searchValue, CompareType comparer)
@@ -325,7 +325,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitorCollection FilterByTmpMonitorId(int searchValue)
 		{
-			return FilterByTmpMonitorId(searchValue, CompareType.Equals);
+			return FilterByTmpMonitorId(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -350,7 +350,7 @@ namespace NorraRio
 
 		public TmpMonitorCollection FilterByTmpMonitorId(string searchValue)
 		{
-			return FilterByTmpMonitorId(int.Parse(searchValue), CompareType.Equals);
+			return FilterByTmpMonitorId(int.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitorCollection FilterByTmpMonitorId(string searchValue, CompareType comparer)
@@ -367,7 +367,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitorCollection FilterByStartDateTime(System.Data.SqlTypes.SqlDateTime searchValue)
 		{
-			return FilterByStartDateTime(searchValue, CompareType.Equals);
+			return FilterByStartDateTime(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -392,7 +392,7 @@ namespace NorraRio
 
 		public TmpMonitorCollection FilterByStartDateTime(string searchValue)
 		{
-			return FilterByStartDateTime(System.Data.SqlTypes.SqlDateTime.Parse(searchValue), CompareType.Equals);
+			return FilterByStartDateTime(System.Data.SqlTypes.SqlDateTime.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitorCollection FilterByStartDateTime(string searchValue, CompareType comparer)
@@ -409,7 +409,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitorCollection FilterByToken(string searchValue)
 		{
-			return FilterByToken(searchValue, CompareType.Equals);
+			return FilterByToken(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -441,7 +441,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitorCollection FilterByIsActive(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FilterByIsActive(searchValue, CompareType.Equals);
+			return FilterByIsActive(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -466,7 +466,7 @@ namespace NorraRio
 
 		public TmpMonitorCollection FilterByIsActive(string searchValue)
 		{
-			return FilterByIsActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+			return FilterByIsActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitorCollection FilterByIsActive(string searchValue, CompareType comparer)
@@ -483,7 +483,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the TmpMonitor collection.</param>
 		public TmpMonitorCollection FilterByDeviceId(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterByDeviceId(searchValue, CompareType.Equals);
+			return FilterByDeviceId(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -508,7 +508,7 @@ namespace NorraRio
 
 		public TmpMonitorCollection FilterByDeviceId(string searchValue)
 		{
-			return FilterByDeviceId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+			return FilterByDeviceId(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 		
 		public TmpMonitorCollection FilterByDeviceId(string searchValue, CompareType comparer)

@@ -35,7 +35,7 @@ namespace NorraRio
 		/// </returns>
  		public UserDeviceCollection FilterBy(string property, object searchValue)
 		{
-		    return FilterBy(property, searchValue, CompareType.Equals);
+		    return FilterBy(property, searchValue, CompareType.Equal);
 		}
 		
 		/// <summary>
@@ -85,7 +85,7 @@ namespace NorraRio
 		/// </returns>
 		public UserDevice FindBy(string property, object searchValue)
 		{
-		    return FindBy(property, searchValue, CompareType.Equals);
+		    return FindBy(property, searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace NorraRio
 		/// </returns>
 		public UserDevice FindByUserDeviceID(int searchValue)
 		{
-			return FindByUserDeviceID(searchValue, CompareType.Equals);
+			return FindByUserDeviceID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -144,7 +144,7 @@ namespace NorraRio
 		
 		public UserDevice FindByUserDeviceID(string searchValue)
 		{
-		    return FindByUserDeviceID(int.Parse(searchValue), CompareType.Equals);
+		    return FindByUserDeviceID(int.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDevice FindByUserDeviceID(string searchValue, CompareType comparer)
@@ -160,7 +160,7 @@ namespace NorraRio
 		/// </returns>
 		public UserDevice FindByUserID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindByUserID(searchValue, CompareType.Equals);
+			return FindByUserID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -182,7 +182,7 @@ namespace NorraRio
 		
 		public UserDevice FindByUserID(string searchValue)
 		{
-		    return FindByUserID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+		    return FindByUserID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDevice FindByUserID(string searchValue, CompareType comparer)
@@ -198,7 +198,7 @@ namespace NorraRio
 		/// </returns>
 		public UserDevice FindByDeviceID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FindByDeviceID(searchValue, CompareType.Equals);
+			return FindByDeviceID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -220,7 +220,7 @@ namespace NorraRio
 		
 		public UserDevice FindByDeviceID(string searchValue)
 		{
-		    return FindByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+		    return FindByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDevice FindByDeviceID(string searchValue, CompareType comparer)
@@ -236,7 +236,7 @@ namespace NorraRio
 		/// </returns>
 		public UserDevice FindByActive(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FindByActive(searchValue, CompareType.Equals);
+			return FindByActive(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -258,7 +258,7 @@ namespace NorraRio
 		
 		public UserDevice FindByActive(string searchValue)
 		{
-		    return FindByActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+		    return FindByActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDevice FindByActive(string searchValue, CompareType comparer)
@@ -275,7 +275,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the UserDevice collection.</param>
 		public UserDeviceCollection FilterByUserDeviceID(int searchValue)
 		{
-			return FilterByUserDeviceID(searchValue, CompareType.Equals);
+			return FilterByUserDeviceID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -300,7 +300,7 @@ namespace NorraRio
 
 		public UserDeviceCollection FilterByUserDeviceID(string searchValue)
 		{
-			return FilterByUserDeviceID(int.Parse(searchValue), CompareType.Equals);
+			return FilterByUserDeviceID(int.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDeviceCollection FilterByUserDeviceID(string searchValue, CompareType comparer)
@@ -317,7 +317,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the UserDevice collection.</param>
 		public UserDeviceCollection FilterByUserID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterByUserID(searchValue, CompareType.Equals);
+			return FilterByUserID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -342,7 +342,7 @@ namespace NorraRio
 
 		public UserDeviceCollection FilterByUserID(string searchValue)
 		{
-			return FilterByUserID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+			return FilterByUserID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDeviceCollection FilterByUserID(string searchValue, CompareType comparer)
@@ -359,7 +359,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the UserDevice collection.</param>
 		public UserDeviceCollection FilterByDeviceID(System.Data.SqlTypes.SqlInt32 searchValue)
 		{
-			return FilterByDeviceID(searchValue, CompareType.Equals);
+			return FilterByDeviceID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -384,7 +384,7 @@ namespace NorraRio
 
 		public UserDeviceCollection FilterByDeviceID(string searchValue)
 		{
-			return FilterByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equals);
+			return FilterByDeviceID(System.Data.SqlTypes.SqlInt32.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDeviceCollection FilterByDeviceID(string searchValue, CompareType comparer)
@@ -401,7 +401,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the UserDevice collection.</param>
 		public UserDeviceCollection FilterByActive(System.Data.SqlTypes.SqlBoolean searchValue)
 		{
-			return FilterByActive(searchValue, CompareType.Equals);
+			return FilterByActive(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -426,7 +426,7 @@ namespace NorraRio
 
 		public UserDeviceCollection FilterByActive(string searchValue)
 		{
-			return FilterByActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equals);
+			return FilterByActive(System.Data.SqlTypes.SqlBoolean.Parse(searchValue), CompareType.Equal);
         }
 		
 		public UserDeviceCollection FilterByActive(string searchValue, CompareType comparer)

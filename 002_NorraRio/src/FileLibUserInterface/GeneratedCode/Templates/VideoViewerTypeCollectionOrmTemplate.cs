@@ -35,7 +35,7 @@ namespace NorraRio
 		/// </returns>
  		public VideoViewerTypeCollection FilterBy(string property, object searchValue)
 		{
-		    return FilterBy(property, searchValue, CompareType.Equals);
+		    return FilterBy(property, searchValue, CompareType.Equal);
 		}
 		
 		/// <summary>
@@ -85,7 +85,7 @@ namespace NorraRio
 		/// </returns>
 		public VideoViewerType FindBy(string property, object searchValue)
 		{
-		    return FindBy(property, searchValue, CompareType.Equals);
+		    return FindBy(property, searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace NorraRio
 		/// </returns>
 		public VideoViewerType FindByVideoViewerTypeID(int searchValue)
 		{
-			return FindByVideoViewerTypeID(searchValue, CompareType.Equals);
+			return FindByVideoViewerTypeID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -144,7 +144,7 @@ namespace NorraRio
 		
 		public VideoViewerType FindByVideoViewerTypeID(string searchValue)
 		{
-		    return FindByVideoViewerTypeID(int.Parse(searchValue), CompareType.Equals);
+		    return FindByVideoViewerTypeID(int.Parse(searchValue), CompareType.Equal);
         }
 		
 		public VideoViewerType FindByVideoViewerTypeID(string searchValue, CompareType comparer)
@@ -160,7 +160,7 @@ namespace NorraRio
 		/// </returns>
 		public VideoViewerType FindByVideoViewerTypeName(string searchValue)
 		{
-			return FindByVideoViewerTypeName(searchValue, CompareType.Equals);
+			return FindByVideoViewerTypeName(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the VideoViewerType collection.</param>
 		public VideoViewerTypeCollection FilterByVideoViewerTypeID(int searchValue)
 		{
-			return FilterByVideoViewerTypeID(searchValue, CompareType.Equals);
+			return FilterByVideoViewerTypeID(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>
@@ -214,7 +214,7 @@ namespace NorraRio
 
 		public VideoViewerTypeCollection FilterByVideoViewerTypeID(string searchValue)
 		{
-			return FilterByVideoViewerTypeID(int.Parse(searchValue), CompareType.Equals);
+			return FilterByVideoViewerTypeID(int.Parse(searchValue), CompareType.Equal);
         }
 		
 		public VideoViewerTypeCollection FilterByVideoViewerTypeID(string searchValue, CompareType comparer)
@@ -231,7 +231,7 @@ namespace NorraRio
 		/// <param name="searchValue">The value to search through the VideoViewerType collection.</param>
 		public VideoViewerTypeCollection FilterByVideoViewerTypeName(string searchValue)
 		{
-			return FilterByVideoViewerTypeName(searchValue, CompareType.Equals);
+			return FilterByVideoViewerTypeName(searchValue, CompareType.Equal);
 		}
 
 		/// <summary>

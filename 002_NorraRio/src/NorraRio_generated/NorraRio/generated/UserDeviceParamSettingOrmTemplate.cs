@@ -3,7 +3,6 @@ namespace NorraRio {
 	using System.Data;
 	using System.Data.SqlTypes;
 	using System.Reflection;
-	using HWDal;
 	using OrmLib;
 
 	public abstract class UserDeviceParamSettingOrmTemplate : Business {

@@ -73,7 +73,7 @@ namespace NorraRio
 		/// <returns>A sorted ProductCollection</returns>
 		public ProductCollection SortBy(string property)
 		{
-			return SortBy(property, SortDirection.ASC);
+			return SortBy(property, SortDirection.Ascending);
 		}
 		/// <summary>
 		/// Sorts the ProductCollection with the propertyName and specified sort direction 
@@ -87,7 +87,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer(property));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();  
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();  
 			return (ProductCollection) this;
 		}
 
@@ -1622,7 +1622,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("ProductID"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1639,7 +1639,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("ProductDesc"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1656,7 +1656,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("ProductName"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1673,7 +1673,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("Active"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1690,7 +1690,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("ImageUrl"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1707,7 +1707,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("ProductCode"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1724,7 +1724,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("NeedLandline"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1741,7 +1741,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("NeedBroadband"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1758,7 +1758,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("MainFeature"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1775,7 +1775,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("NeedMonthlyPayment"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1792,7 +1792,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("Seq"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1809,7 +1809,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("DetailImageUrl"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1826,7 +1826,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("CanLocalAlarm"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1843,7 +1843,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("CanStoreSnapshot"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1860,7 +1860,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("CanRemoteAlarm"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1877,7 +1877,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("CanSendSnapshot"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1894,7 +1894,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("InstallDemoUrl"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1911,7 +1911,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("InstallImageUrl"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1928,7 +1928,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("DetailDesc"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1945,7 +1945,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("Prerequisite"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1962,7 +1962,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("WhatInclude"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1979,7 +1979,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("OtherCharges"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -1996,7 +1996,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("HowDoesItWork"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;
@@ -2013,7 +2013,7 @@ namespace NorraRio
 			InnerList.Sort(new ObjectPropertyComparer("Application"));
 
 			//if the direction is descending, reverse the InnerList
-			if(sortDirection == SortDirection.DESC) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 
 			//Return the current ProductCollection						
 			return (ProductCollection) this;

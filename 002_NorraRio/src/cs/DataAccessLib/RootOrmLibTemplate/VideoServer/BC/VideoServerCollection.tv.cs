@@ -32,11 +32,11 @@ namespace NorraRio
 
 		#region Typed Sorting Methods
 
-		public VideoServerCollection SortBy(string property) { return SortBy(property, SortDirection.Ascend); }
+		public VideoServerCollection SortBy(string property) { return SortBy(property, SortDirection.Ascending); }
 		public VideoServerCollection SortBy(string property, SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer(property));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		#endregion
@@ -810,252 +810,252 @@ namespace NorraRio
 		public VideoServerCollection SortByVideoServerID(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("VideoServerID"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByCameraVendorID(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("CameraVendorID"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByVideoServerName(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("VideoServerName"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByVideoViewerTypeID(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("VideoViewerTypeID"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortBySupportCamNumber(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("SupportCamNumber"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortBySnapshotUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("SnapshotUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByVideoUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("VideoUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByMotionOnUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("MotionOnUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByMotionOffUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("MotionOffUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByFtpOnUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("FtpOnUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByFtpOffUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("FtpOffUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByTcpOnUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("TcpOnUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByTcpOffUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("TcpOffUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByMailOnUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("MailOnUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByMailOffUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("MailOffUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByRebootUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("RebootUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByAlarmOnUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("AlarmOnUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByAlarmOffUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("AlarmOffUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByIsPrivate(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("IsPrivate"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByVideoServerTypeId(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("VideoServerTypeId"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortBySubmitterId(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("SubmitterId"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortBySubmittedDate(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("SubmittedDate"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortBySetActiveCamUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("SetActiveCamUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByHttpMethod(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("HttpMethod"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByAuthenticationUserParameter(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("AuthenticationUserParameter"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByAuthenticationPwdParameter(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("AuthenticationPwdParameter"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByDefaultUserName(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("DefaultUserName"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByDefaultPassword(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("DefaultPassword"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortBySetCameraNameUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("SetCameraNameUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByCreateUserUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("CreateUserUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByLiveVideoScript(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("LiveVideoScript"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByVideoLib(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("VideoLib"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByBestImageUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("BestImageUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByPoorImageUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("PoorImageUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortByLargestImageUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("LargestImageUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		
 		public VideoServerCollection SortBySamllestImageUrl(SortDirection sortDirection)
 		{
 			InnerList.Sort(new ObjectPropertyComparer("SamllestImageUrl"));
-			if(sortDirection == SortDirection.Descend) InnerList.Reverse();
+			if(sortDirection == SortDirection.Descending) InnerList.Reverse();
 			return (VideoServerCollection)this;
 		}
 		#endregion

@@ -61,7 +61,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBy(string property, object searchValue)
 		{
-			return FilterBy(property, searchValue, CompareType.Equals);
+			return FilterBy(property, searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns all elements in the current collection where the value meets the condition of
@@ -112,7 +112,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBy(string property, object searchValue)
 		{
-			return FindBy(property, searchValue, CompareType.Equals);
+			return FindBy(property, searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection where the value meets the condition of the specified 
@@ -151,7 +151,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBySpotID(Int32 searchValue)
 		{
-			return FindBySpotID(searchValue, CompareType.Equals);
+			return FindBySpotID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>SpotID</c> property value meeting 
@@ -174,7 +174,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBySpotID(string searchValue)
 		{
-			return FindBySpotID(Int32.Parse(searchValue),CompareType.Equals);
+			return FindBySpotID(Int32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>SpotID</c> property
@@ -191,7 +191,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBySpotDesc(String searchValue)
 		{
-			return FindBySpotDesc(searchValue, CompareType.Equals);
+			return FindBySpotDesc(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>SpotDesc</c> property value meeting 
@@ -215,7 +215,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByImageURL(String searchValue)
 		{
-			return FindByImageURL(searchValue, CompareType.Equals);
+			return FindByImageURL(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>ImageURL</c> property value meeting 
@@ -239,7 +239,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByCityID(SqlInt32 searchValue)
 		{
-			return FindByCityID(searchValue, CompareType.Equals);
+			return FindByCityID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>CityID</c> property value meeting 
@@ -262,7 +262,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByCityID(string searchValue)
 		{
-			return FindByCityID(SqlInt32.Parse(searchValue),CompareType.Equals);
+			return FindByCityID(SqlInt32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>CityID</c> property
@@ -279,7 +279,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByAdvertisement(String searchValue)
 		{
-			return FindByAdvertisement(searchValue, CompareType.Equals);
+			return FindByAdvertisement(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>Advertisement</c> property value meeting 
@@ -303,7 +303,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBySnapshotUrl(String searchValue)
 		{
-			return FindBySnapshotUrl(searchValue, CompareType.Equals);
+			return FindBySnapshotUrl(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>SnapshotUrl</c> property value meeting 
@@ -327,7 +327,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByOwnerID(SqlInt32 searchValue)
 		{
-			return FindByOwnerID(searchValue, CompareType.Equals);
+			return FindByOwnerID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>OwnerID</c> property value meeting 
@@ -350,7 +350,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByOwnerID(string searchValue)
 		{
-			return FindByOwnerID(SqlInt32.Parse(searchValue),CompareType.Equals);
+			return FindByOwnerID(SqlInt32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>OwnerID</c> property
@@ -367,7 +367,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByStatueID(SqlInt32 searchValue)
 		{
-			return FindByStatueID(searchValue, CompareType.Equals);
+			return FindByStatueID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>StatueID</c> property value meeting 
@@ -390,7 +390,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindByStatueID(string searchValue)
 		{
-			return FindByStatueID(SqlInt32.Parse(searchValue),CompareType.Equals);
+			return FindByStatueID(SqlInt32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>StatueID</c> property
@@ -407,7 +407,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBySpotName(String searchValue)
 		{
-			return FindBySpotName(searchValue, CompareType.Equals);
+			return FindBySpotName(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>SpotName</c> property value meeting 
@@ -431,7 +431,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBySpotAddress(String searchValue)
 		{
-			return FindBySpotAddress(searchValue, CompareType.Equals);
+			return FindBySpotAddress(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>SpotAddress</c> property value meeting 
@@ -455,7 +455,7 @@ namespace NorraRio
 		/// </summary>
 		public Spot FindBySpotZip(String searchValue)
 		{
-			return FindBySpotZip(searchValue, CompareType.Equals);
+			return FindBySpotZip(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="Spot"/> in the collection having its <c>SpotZip</c> property value meeting 
@@ -482,7 +482,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBySpotID(Int32 searchValue)
 		{
-			return FilterBySpotID(searchValue, CompareType.Equals);
+			return FilterBySpotID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -508,7 +508,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBySpotID(string searchValue)
 		{
-			return FilterBySpotID(Int32.Parse(searchValue),CompareType.Equals);
+			return FilterBySpotID(Int32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -526,7 +526,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBySpotDesc(String searchValue)
 		{
-			return FilterBySpotDesc(searchValue, CompareType.Equals);
+			return FilterBySpotDesc(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -553,7 +553,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByImageURL(String searchValue)
 		{
-			return FilterByImageURL(searchValue, CompareType.Equals);
+			return FilterByImageURL(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -580,7 +580,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByCityID(SqlInt32 searchValue)
 		{
-			return FilterByCityID(searchValue, CompareType.Equals);
+			return FilterByCityID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -606,7 +606,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByCityID(string searchValue)
 		{
-			return FilterByCityID(SqlInt32.Parse(searchValue),CompareType.Equals);
+			return FilterByCityID(SqlInt32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -624,7 +624,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByAdvertisement(String searchValue)
 		{
-			return FilterByAdvertisement(searchValue, CompareType.Equals);
+			return FilterByAdvertisement(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -651,7 +651,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBySnapshotUrl(String searchValue)
 		{
-			return FilterBySnapshotUrl(searchValue, CompareType.Equals);
+			return FilterBySnapshotUrl(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -678,7 +678,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByOwnerID(SqlInt32 searchValue)
 		{
-			return FilterByOwnerID(searchValue, CompareType.Equals);
+			return FilterByOwnerID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -704,7 +704,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByOwnerID(string searchValue)
 		{
-			return FilterByOwnerID(SqlInt32.Parse(searchValue),CompareType.Equals);
+			return FilterByOwnerID(SqlInt32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -722,7 +722,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByStatueID(SqlInt32 searchValue)
 		{
-			return FilterByStatueID(searchValue, CompareType.Equals);
+			return FilterByStatueID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -748,7 +748,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterByStatueID(string searchValue)
 		{
-			return FilterByStatueID(SqlInt32.Parse(searchValue),CompareType.Equals);
+			return FilterByStatueID(SqlInt32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -766,7 +766,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBySpotName(String searchValue)
 		{
-			return FilterBySpotName(searchValue, CompareType.Equals);
+			return FilterBySpotName(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -793,7 +793,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBySpotAddress(String searchValue)
 		{
-			return FilterBySpotAddress(searchValue, CompareType.Equals);
+			return FilterBySpotAddress(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 
@@ -820,7 +820,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotCollection FilterBySpotZip(String searchValue)
 		{
-			return FilterBySpotZip(searchValue, CompareType.Equals);
+			return FilterBySpotZip(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="Spot"/> elements 

@@ -61,7 +61,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatusCollection FilterBy(string property, object searchValue)
 		{
-			return FilterBy(property, searchValue, CompareType.Equals);
+			return FilterBy(property, searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns all elements in the current collection where the value meets the condition of
@@ -112,7 +112,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatus FindBy(string property, object searchValue)
 		{
-			return FindBy(property, searchValue, CompareType.Equals);
+			return FindBy(property, searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="SpotStatus"/> in the collection where the value meets the condition of the specified 
@@ -151,7 +151,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatus FindBySpotStatusID(Int32 searchValue)
 		{
-			return FindBySpotStatusID(searchValue, CompareType.Equals);
+			return FindBySpotStatusID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="SpotStatus"/> in the collection having its <c>SpotStatusID</c> property value meeting 
@@ -174,7 +174,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatus FindBySpotStatusID(string searchValue)
 		{
-			return FindBySpotStatusID(Int32.Parse(searchValue),CompareType.Equals);
+			return FindBySpotStatusID(Int32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="SpotStatus"/> in the collection having its <c>SpotStatusID</c> property
@@ -191,7 +191,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatus FindByStatus(String searchValue)
 		{
-			return FindByStatus(searchValue, CompareType.Equals);
+			return FindByStatus(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns the first <see cref="SpotStatus"/> in the collection having its property 
@@ -219,7 +219,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatusCollection FilterBySpotStatusID(Int32 searchValue)
 		{
-			return FilterBySpotStatusID(searchValue, CompareType.Equals);
+			return FilterBySpotStatusID(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="SpotStatus"/> elements 
@@ -245,7 +245,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatusCollection FilterBySpotStatusID(string searchValue)
 		{
-			return FilterBySpotStatusID(Int32.Parse(searchValue),CompareType.Equals);
+			return FilterBySpotStatusID(Int32.Parse(searchValue),CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="SpotStatus"/> elements 
@@ -263,7 +263,7 @@ namespace NorraRio
 		/// </summary>
 		public SpotStatusCollection FilterByStatus(String searchValue)
 		{
-			return FilterByStatus(searchValue, CompareType.Equals);
+			return FilterByStatus(searchValue, CompareType.Equal);
 		}
 		/// <summary>
 		/// Returns a collection containing the subset of the current <see cref="SpotStatus"/> elements 
