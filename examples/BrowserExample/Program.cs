@@ -12,11 +12,10 @@ namespace BrowserExample
 	class Program
 	{
 		[STAThread]
-		static void Main(string[] args)
+		static void Main()
 		{
-			string page = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "page.html");
 			Browser browser = new Browser();
-			browser.Navigate(page);
+			browser.Navigate(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "page.html"));
 
 			// fill the form
 			browser.EnterTextData("fullname", null, "Ada Lovelace");
