@@ -37,13 +37,11 @@ namespace csExWB
 	internal class Document : IHTMLDocument2, IHTMLDocument3
 	{
 		internal readonly HtmlDocument html = new HtmlDocument();
-		internal readonly string loadedSource;
 		// the browsers of the frameset's frames
 		internal readonly List<IWebBrowser2> frames = new List<IWebBrowser2>();
 
 		public Document(string source, Uri url)
 		{
-			loadedSource = source;
 			html.LoadHtml(source);
 			foreach (HtmlNode frame in html.DocumentNode.Descendants("frame"))
 				if (frame.Attributes.Contains("src"))

@@ -74,12 +74,11 @@ namespace csExWB
 		}
 
 		/// <summary>
-		/// The page's HTML: as it stands now (current), or as it was loaded
+		/// The page's HTML as it stands (there is no cache to refresh)
 		/// </summary>
-		public string GetSource(bool current)
+		public string GetSource(bool refresh)
 		{
-			Document doc = (Document)GetActiveDocument();
-			return current ? doc.html.DocumentNode.OuterHtml : doc.loadedSource;
+			return GetSource(m_WBWebBrowser2);
 		}
 
 		public string GetSource(IWebBrowser2 wb)
