@@ -73,11 +73,14 @@ namespace UpnpRouter
 
 		public void Start()
 		{
+			// Mono binds UDP sockets with SO_REUSEADDR: without it a second router on the address fails instead of sharing the searches.
+			ssdp = new UdpClient(AddressFamily.InterNetwork);
+			ssdp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+			ssdp.Client.Bind(new IPEndPoint(IPAddress.Parse(address), SsdpPort));
 			http = new HttpListener();
 			http.Prefixes.Add(BaseUrl);
 			http.Start();
 			new Thread(ServeHttp) { IsBackground = true }.Start();
-			ssdp = new UdpClient(new IPEndPoint(IPAddress.Parse(address), SsdpPort));
 			new Thread(ServeSsdp) { IsBackground = true }.Start();
 			log.WriteLine("SSDP on " + address + ":" + SsdpPort + ", description at " + BaseUrl + "rootDesc.xml");
 		}
