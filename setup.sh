@@ -22,3 +22,9 @@ if ! mysqladmin ping --silent >/dev/null 2>&1; then
 		sleep 1
 	done
 fi
+
+# NorraRio's database (002_NorraRio/NorraRio.sql), made anew on each run, and its user
+mysql -e "DROP DATABASE IF EXISTS NorraRio; CREATE DATABASE NorraRio;
+	CREATE USER IF NOT EXISTS 'norrario'@'localhost' IDENTIFIED BY 'norrario';
+	GRANT ALL ON NorraRio.* TO 'norrario'@'localhost';"
+mysql NorraRio <002_NorraRio/NorraRio.sql

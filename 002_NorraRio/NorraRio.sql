@@ -1,0 +1,495 @@
+-- NorraRio database for MariaDB: the 47 tables and 46 relations of src/OrmDataSet.cs.
+
+CREATE TABLE AdPublisher (
+	AdPublisherId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	PublishName VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE CameraVendor (
+	CameraVendorID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CameraVendorName VARCHAR(100) NOT NULL,
+	CanPublish BOOLEAN,
+	AddedDate DATETIME,
+	AddedUserId INT
+);
+
+CREATE TABLE CellModel (
+	CellModelID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CellModelName VARCHAR(50) NOT NULL,
+	CellVendorID INT NOT NULL,
+	ResolutionX INT NOT NULL,
+	ResolutionY INT NOT NULL,
+	ColorDeep INT NOT NULL
+);
+
+CREATE TABLE CellVendor (
+	CellVendorID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CellVendorName VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE City (
+	CityID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CityName VARCHAR(100) NOT NULL,
+	RegionID INT NOT NULL
+);
+
+CREATE TABLE Country (
+	CountryID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CountryName VARCHAR(100) NOT NULL,
+	CountryCode VARCHAR(10)
+);
+
+CREATE TABLE FAQType (
+	FAQTypeId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	FAQTypeName VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE FAQ (
+	FAQID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	Question VARCHAR(1000) NOT NULL,
+	Answer VARCHAR(2000) NOT NULL,
+	Seq INT NOT NULL,
+	TypeID INT,
+	CONSTRAINT TypeIDFAQ FOREIGN KEY (TypeID) REFERENCES FAQType (FAQTypeId)
+);
+
+CREATE TABLE FtpConfig (
+	FtpConfigID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	FtpFolder VARCHAR(100) NOT NULL,
+	DeviceID INT,
+	FtpPassword VARCHAR(100) NOT NULL,
+	FtpUserName VARCHAR(100) NOT NULL,
+	NeedToCreate BOOLEAN NOT NULL,
+	VersionNo INT NOT NULL
+);
+
+CREATE TABLE HWCustomer (
+	HWCustomerID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CustomerName VARCHAR(500) NOT NULL,
+	LogoUrl VARCHAR(400),
+	Email VARCHAR(200),
+	ContactPerson VARCHAR(100),
+	ContactNumber VARCHAR(100)
+);
+
+CREATE TABLE HWHost (
+	HWServerID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	ServerHost VARCHAR(100) NOT NULL,
+	UserAmount INT NOT NULL,
+	IsActive BOOLEAN NOT NULL
+);
+
+CREATE TABLE HWJob (
+	HWJobID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	JobName VARCHAR(200) NOT NULL,
+	JobDescription VARCHAR(400) NOT NULL
+);
+
+CREATE TABLE Package (
+	PackageID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	PackageName VARCHAR(200),
+	Application VARCHAR(1000),
+	NeedPhoneLine BOOLEAN,
+	NeedInternet BOOLEAN,
+	HowDoesItWork VARCHAR(2000)
+);
+
+CREATE TABLE PackageType (
+	PackageTypeID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	PackageTypeDesc VARCHAR(100) NOT NULL,
+	PackageTypeCode VARCHAR(3) NOT NULL
+);
+
+CREATE TABLE Product (
+	ProductID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	ProductDesc VARCHAR(2000) NOT NULL,
+	ProductName VARCHAR(200),
+	Active BOOLEAN,
+	ImageUrl VARCHAR(200) NOT NULL,
+	ProductCode VARCHAR(100) NOT NULL,
+	NeedLandline BOOLEAN NOT NULL,
+	NeedBroadband BOOLEAN NOT NULL,
+	MainFeature VARCHAR(1000) NOT NULL,
+	NeedMonthlyPayment VARCHAR(200) NOT NULL,
+	Seq INT NOT NULL,
+	DetailImageUrl VARCHAR(400),
+	CanLocalAlarm BOOLEAN,
+	CanStoreSnapshot BOOLEAN,
+	CanRemoteAlarm BOOLEAN,
+	CanSendSnapshot BOOLEAN,
+	InstallDemoUrl VARCHAR(400),
+	InstallImageUrl VARCHAR(400),
+	DetailDesc VARCHAR(2000),
+	Prerequisite VARCHAR(400),
+	WhatInclude VARCHAR(400),
+	OtherCharges VARCHAR(400),
+	HowDoesItWork VARCHAR(2000),
+	Application VARCHAR(1000)
+);
+
+CREATE TABLE PackageProduct (
+	PackageProductID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	PackageID INT NOT NULL,
+	ProductID INT NOT NULL,
+	CONSTRAINT PackageIDPackageProduct FOREIGN KEY (PackageID) REFERENCES Package (PackageID),
+	CONSTRAINT ProductIDPackageProduct FOREIGN KEY (ProductID) REFERENCES Product (ProductID)
+);
+
+CREATE TABLE ProductDetail (
+	ProductDetailID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	ProductID INT NOT NULL,
+	DescKey VARCHAR(200),
+	DescValue VARCHAR(2000),
+	CONSTRAINT ProductIDProductDetail FOREIGN KEY (ProductID) REFERENCES Product (ProductID)
+);
+
+CREATE TABLE Region (
+	RegionID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	RegionName VARCHAR(100) NOT NULL,
+	CountryID INT NOT NULL,
+	RegionCode VARCHAR(50) NOT NULL,
+	CONSTRAINT CountryIDRegion FOREIGN KEY (CountryID) REFERENCES Country (CountryID)
+);
+
+CREATE TABLE ServiceProvider (
+	ServiceProviderID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	ProviderName VARCHAR(100) NOT NULL,
+	GateWay VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE HWUser (
+	UserID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	Role VARCHAR(10) NOT NULL,
+	UserName VARCHAR(50) NOT NULL,
+	Password VARCHAR(50) NOT NULL,
+	TmpEnabledDate DATETIME NOT NULL,
+	CellNo VARCHAR(12),
+	ServiceProvicerID INT,
+	FreeUser BOOLEAN NOT NULL,
+	NeedSync BOOLEAN NOT NULL,
+	Active BOOLEAN NOT NULL,
+	Email VARCHAR(100),
+	FtpPwd VARCHAR(50),
+	HWServerID INT NOT NULL,
+	HWCustomerID INT NOT NULL,
+	Code VARCHAR(100),
+	CONSTRAINT HWCustomerIDHWUser FOREIGN KEY (HWCustomerID) REFERENCES HWCustomer (HWCustomerID),
+	CONSTRAINT HWServerIDHWUser FOREIGN KEY (HWServerID) REFERENCES HWHost (HWServerID),
+	CONSTRAINT ServiceProvicerIDHWUser FOREIGN KEY (ServiceProvicerID) REFERENCES ServiceProvider (ServiceProviderID)
+);
+
+CREATE TABLE MobiCast (
+	MobiCast INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CastDate DATETIME NOT NULL,
+	UserId INT NOT NULL,
+	CastName VARCHAR(100) NOT NULL,
+	IsActive BOOLEAN NOT NULL,
+	CONSTRAINT UserIdMobiCast FOREIGN KEY (UserId) REFERENCES HWUser (UserID)
+);
+
+CREATE TABLE MobiCastGroup (
+	MobiCastGroupId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	UserId INT NOT NULL,
+	CellNo VARCHAR(12),
+	ServiceProviderID INT NOT NULL,
+	Email VARCHAR(100),
+	IsActive BOOLEAN NOT NULL,
+	Name VARCHAR(100) NOT NULL,
+	CONSTRAINT UserIdMobiCastGroup FOREIGN KEY (UserId) REFERENCES HWUser (UserID),
+	CONSTRAINT ServiceProviderIDMobiCastGroup FOREIGN KEY (ServiceProviderID) REFERENCES ServiceProvider (ServiceProviderID)
+);
+
+CREATE TABLE SettingItem (
+	SettingItemID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	SettingItemName VARCHAR(100) NOT NULL,
+	IsActive BOOLEAN NOT NULL,
+	IsRequired BOOLEAN NOT NULL
+);
+
+CREATE TABLE SettingItemParamType (
+	SettingItemParamTypeId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	SettingItemParamTypeName VARCHAR(40) NOT NULL
+);
+
+CREATE TABLE SettingItemParam (
+	SettingItemParamId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	SettingItemId INT NOT NULL,
+	SettingItemParamName VARCHAR(100) NOT NULL,
+	IsActive BOOLEAN NOT NULL,
+	DefaultValue VARCHAR(100),
+	SettingItemParamTypeId INT NOT NULL,
+	IsRequired BOOLEAN,
+	CONSTRAINT SettingItemIdSettingItemParam FOREIGN KEY (SettingItemId) REFERENCES SettingItem (SettingItemID),
+	CONSTRAINT SettingItemParamTypeIdSettingItemParam FOREIGN KEY (SettingItemParamTypeId) REFERENCES SettingItemParamType (SettingItemParamTypeId)
+);
+
+CREATE TABLE SettingItemParamEnum (
+	SettingItemParamEnumId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	SettingItemParamName VARCHAR(100) NOT NULL,
+	SettingItemParamId INT NOT NULL,
+	CONSTRAINT SettingItemParamIdSettingItemParamEnum FOREIGN KEY (SettingItemParamId) REFERENCES SettingItemParam (SettingItemParamId)
+);
+
+CREATE TABLE Spot (
+	SpotID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	SpotDesc VARCHAR(200) NOT NULL,
+	ImageURL VARCHAR(100),
+	CityID INT NOT NULL,
+	Advertisement VARCHAR(400),
+	SnapshotUrl VARCHAR(200),
+	OwnerID INT,
+	StatueID INT NOT NULL,
+	SpotName VARCHAR(400),
+	SpotAddress VARCHAR(400),
+	SpotZip VARCHAR(20),
+	CONSTRAINT CityIDSpot FOREIGN KEY (CityID) REFERENCES City (CityID),
+	CONSTRAINT OwnerIDSpot FOREIGN KEY (OwnerID) REFERENCES HWUser (UserID)
+);
+
+CREATE TABLE Ad (
+	AdId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	Content VARCHAR(400) NOT NULL,
+	SpotId INT,
+	IsPublic BOOLEAN NOT NULL,
+	StartDate DATETIME NOT NULL,
+	PeriodInDay INT NOT NULL,
+	AdPublisherId INT NOT NULL,
+	CONSTRAINT AdPublisherIdAd FOREIGN KEY (AdPublisherId) REFERENCES AdPublisher (AdPublisherId),
+	CONSTRAINT SpotIdAd FOREIGN KEY (SpotId) REFERENCES Spot (SpotID)
+);
+
+CREATE TABLE SpotStatus (
+	SpotStatusID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	Status VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE SpotVoting (
+	SpotVotingID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	SpotID INT NOT NULL,
+	UserID INT NOT NULL,
+	CONSTRAINT SpotIDSpotVoting FOREIGN KEY (SpotID) REFERENCES Spot (SpotID),
+	CONSTRAINT UserIDSpotVoting FOREIGN KEY (UserID) REFERENCES HWUser (UserID)
+);
+
+CREATE TABLE TrafficCam (
+	TrafficCamID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	TrafficCamDesc VARCHAR(200) NOT NULL,
+	HttpDomain VARCHAR(200) NOT NULL,
+	ImageUrl VARCHAR(50) NOT NULL,
+	CityID INT NOT NULL,
+	TrafficCamToken VARCHAR(50),
+	Source VARCHAR(400),
+	Submitter INT NOT NULL,
+	CONSTRAINT CityIDTrafficCam FOREIGN KEY (CityID) REFERENCES City (CityID),
+	CONSTRAINT SubmitterTrafficCam FOREIGN KEY (Submitter) REFERENCES HWUser (UserID)
+);
+
+CREATE TABLE UserSpot (
+	UserSpotID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	UserID INT NOT NULL,
+	SpotID INT NOT NULL,
+	CONSTRAINT UserIDUserSpot FOREIGN KEY (UserID) REFERENCES HWUser (UserID),
+	CONSTRAINT SpotIDUserSpot FOREIGN KEY (SpotID) REFERENCES Spot (SpotID)
+);
+
+CREATE TABLE UserTrafficCam (
+	UserTrafficCamID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	UserID INT NOT NULL,
+	TrafficCamID INT NOT NULL,
+	CONSTRAINT UserIDUserTrafficCam FOREIGN KEY (UserID) REFERENCES HWUser (UserID),
+	CONSTRAINT TrafficCamIDUserTrafficCam FOREIGN KEY (TrafficCamID) REFERENCES TrafficCam (TrafficCamID)
+);
+
+CREATE TABLE VideoServerType (
+	VideoServerTypeId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	VideoServerTypeName VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE VideoViewerType (
+	VideoViewerTypeID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	VideoViewerTypeName VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE VideoServer (
+	VideoServerID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CameraVendorID INT NOT NULL,
+	VideoServerName VARCHAR(200) NOT NULL,
+	VideoViewerTypeID INT,
+	SupportCamNumber INT NOT NULL,
+	SnapshotUrl VARCHAR(400),
+	VideoUrl VARCHAR(400),
+	MotionOnUrl VARCHAR(400),
+	MotionOffUrl VARCHAR(400),
+	FtpOnUrl VARCHAR(400),
+	FtpOffUrl VARCHAR(400),
+	TcpOnUrl VARCHAR(400),
+	TcpOffUrl VARCHAR(400),
+	MailOnUrl VARCHAR(400),
+	MailOffUrl VARCHAR(400),
+	RebootUrl VARCHAR(400),
+	AlarmOnUrl VARCHAR(400),
+	AlarmOffUrl VARCHAR(400),
+	IsPrivate BOOLEAN NOT NULL,
+	VideoServerTypeId INT NOT NULL,
+	SubmitterId INT NOT NULL,
+	SubmittedDate DATETIME NOT NULL,
+	SetActiveCamUrl VARCHAR(100),
+	HttpMethod VARCHAR(50),
+	AuthenticationUserParameter VARCHAR(50),
+	AuthenticationPwdParameter VARCHAR(50),
+	DefaultUserName VARCHAR(50),
+	DefaultPassword VARCHAR(50),
+	SetCameraNameUrl VARCHAR(400),
+	CreateUserUrl VARCHAR(400),
+	LiveVideoScript VARCHAR(8000),
+	VideoLib LONGBLOB,
+	BestImageUrl VARCHAR(400),
+	PoorImageUrl VARCHAR(400),
+	LargestImageUrl VARCHAR(400),
+	SamllestImageUrl VARCHAR(400),
+	CONSTRAINT CameraVendorIDVideoServer FOREIGN KEY (CameraVendorID) REFERENCES CameraVendor (CameraVendorID),
+	CONSTRAINT SubmitterIdVideoServer FOREIGN KEY (SubmitterId) REFERENCES HWUser (UserID),
+	CONSTRAINT VideoViewerTypeIDVideoServer FOREIGN KEY (VideoViewerTypeID) REFERENCES VideoViewerType (VideoViewerTypeID)
+);
+
+CREATE TABLE VideoServerSettingItem (
+	VideoServerSettingItemId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	VideoServerId INT NOT NULL,
+	SettingItemId INT NOT NULL,
+	HttpMethod VARCHAR(50) NOT NULL,
+	ServerSideHandler VARCHAR(100) NOT NULL,
+	CONSTRAINT VideoServerIdVideoServerSettingItem FOREIGN KEY (VideoServerId) REFERENCES VideoServer (VideoServerID)
+);
+
+CREATE TABLE VideoServerSettingItemParam (
+	VideoServerSettingItemParamId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	VideoServerSettingItemId INT NOT NULL,
+	VideoServreHttpParamName VARCHAR(100) NOT NULL,
+	DefaultValue VARCHAR(100),
+	DisplayName VARCHAR(100),
+	SettingItemParamId INT NOT NULL,
+	CONSTRAINT VideoServerSettingItemIdVideoServerSettingItemParam FOREIGN KEY (VideoServerSettingItemId) REFERENCES VideoServerSettingItem (VideoServerSettingItemId)
+);
+
+CREATE TABLE XControlVendor (
+	XControlVendorId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	XControlName VARCHAR(100) NOT NULL,
+	XOnUrl VARCHAR(400) NOT NULL,
+	XOffUrl VARCHAR(400) NOT NULL,
+	XStatusQuery VARCHAR(400),
+	XTemp VARCHAR(400),
+	UserId INT,
+	XUserNameParameter VARCHAR(100),
+	XPasswordParameter VARCHAR(100),
+	CONSTRAINT UserIdXControlVendor FOREIGN KEY (UserId) REFERENCES HWUser (UserID)
+);
+
+CREATE TABLE Device (
+	DeviceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	DomainName VARCHAR(100) NOT NULL,
+	DeviceName VARCHAR(100) NOT NULL,
+	VideoServerId INT NOT NULL,
+	ViewPort INT NOT NULL,
+	ControlPort INT,
+	XUserName VARCHAR(100),
+	DNSUserName VARCHAR(50),
+	DNSPassword VARCHAR(50),
+	DNSEmail VARCHAR(50),
+	MotionDetectionEnabled BOOLEAN NOT NULL,
+	MotionDetectionDailyEnabled BOOLEAN NOT NULL,
+	MotionDetectionDailyStartHour INT NOT NULL,
+	MotionDetectionDailyStartMinute INT NOT NULL,
+	MotionDetectionDailyEndHour VARCHAR(10) NOT NULL,
+	MotionDetectionDailyEndMintue VARCHAR(10) NOT NULL,
+	ControlPassword VARCHAR(10),
+	DeviceUserName VARCHAR(100) NOT NULL,
+	DevicePassword VARCHAR(100) NOT NULL,
+	CityID INT,
+	IsPublic BOOLEAN NOT NULL,
+	Mac VARCHAR(40),
+	IpAddress VARCHAR(40),
+	NeedReboot BOOLEAN NOT NULL,
+	RebootIntervalInHours INT NOT NULL,
+	RebootBase INT NOT NULL,
+	Code VARCHAR(100),
+	IsActive BOOLEAN NOT NULL,
+	TimeZoneOffSet INT,
+	IsStaicIP BOOLEAN NOT NULL,
+	IsSynched BOOLEAN,
+	ValidDU VARCHAR(50),
+	ValidDP VARCHAR(50),
+	AlarmOn BOOLEAN,
+	FtpOn BOOLEAN,
+	AlertDelegateEnabled BOOLEAN,
+	AlertDelegateMinutes INT,
+	XControlVendorId INT,
+	FtpDir BOOLEAN NOT NULL,
+	AccountType INT,
+	CONSTRAINT CityIDDevice FOREIGN KEY (CityID) REFERENCES City (CityID),
+	CONSTRAINT VideoServerIdDevice FOREIGN KEY (VideoServerId) REFERENCES VideoServer (VideoServerID),
+	CONSTRAINT XControlVendorIdDevice FOREIGN KEY (XControlVendorId) REFERENCES XControlVendor (XControlVendorId)
+);
+
+CREATE TABLE Camera (
+	CameraID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	CameraDesc VARCHAR(100) NOT NULL,
+	DeviceID INT NOT NULL,
+	ParamS VARCHAR(100),
+	ParamV VARCHAR(100),
+	ChannelNo INT,
+	Isactive BOOLEAN NOT NULL,
+	CONSTRAINT DeviceIDCamera FOREIGN KEY (DeviceID) REFERENCES Device (DeviceID)
+);
+
+CREATE TABLE DeviceAlert (
+	DeviceAlertID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	DeviceID INT NOT NULL,
+	CellNo VARCHAR(100) NOT NULL,
+	ServiceProviderID INT NOT NULL,
+	CONSTRAINT DeviceIDDeviceAlert FOREIGN KEY (DeviceID) REFERENCES Device (DeviceID),
+	CONSTRAINT ServiceProviderIDDeviceAlert FOREIGN KEY (ServiceProviderID) REFERENCES ServiceProvider (ServiceProviderID)
+);
+
+CREATE TABLE DeviceJob (
+	DeviceJobID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	HWJobID INT NOT NULL,
+	DeviceID INT NOT NULL,
+	CONSTRAINT DeviceIDDeviceJob FOREIGN KEY (DeviceID) REFERENCES Device (DeviceID),
+	CONSTRAINT HWJobIDDeviceJob FOREIGN KEY (HWJobID) REFERENCES HWJob (HWJobID)
+);
+
+CREATE TABLE TmpMonitor (
+	TmpMonitorId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	StartDateTime DATETIME,
+	Token VARCHAR(6) NOT NULL,
+	IsActive BOOLEAN NOT NULL,
+	DeviceId INT,
+	CONSTRAINT DeviceIdTmpMonitor FOREIGN KEY (DeviceId) REFERENCES Device (DeviceID)
+);
+
+CREATE TABLE UserDevice (
+	UserDeviceID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	UserID INT NOT NULL,
+	DeviceID INT NOT NULL,
+	Active BOOLEAN,
+	CONSTRAINT DeviceIDUserDevice FOREIGN KEY (DeviceID) REFERENCES Device (DeviceID),
+	CONSTRAINT UserIDUserDevice FOREIGN KEY (UserID) REFERENCES HWUser (UserID)
+);
+
+CREATE TABLE UserDeviceParamSetting (
+	UserDeviceParamSettingId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	UserDeviceId INT NOT NULL,
+	VideoServerSettingItemParamId INT NOT NULL,
+	ParamValue VARCHAR(100) NOT NULL,
+	CONSTRAINT UserDeviceIdUserDeviceParamSetting FOREIGN KEY (UserDeviceId) REFERENCES UserDevice (UserDeviceID),
+	CONSTRAINT VideoServerSettingItemParamIdUserDeviceParamSetting FOREIGN KEY (VideoServerSettingItemParamId) REFERENCES VideoServerSettingItemParam (VideoServerSettingItemParamId)
+);
+
+CREATE TABLE XControl (
+	ControlID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+	DeviceID INT NOT NULL,
+	UnitLabel VARCHAR(100) NOT NULL,
+	HouseCode VARCHAR(1) NOT NULL,
+	UnitCode VARCHAR(1) NOT NULL,
+	CONSTRAINT DeviceIDXControl FOREIGN KEY (DeviceID) REFERENCES Device (DeviceID)
+);
