@@ -49,20 +49,26 @@ namespace NorraRio.Tests
 			Assert.Same(other, other.Ads.Parent);
 		}
 
-		// N6: the typed collection's FilterBy, SortBy (both ways), FindBy and the per-column FindByX, FilterByX, SortByX.
-		[Fact]
-		public void TypedCollectionFiltersSortsAndFinds()
+		// Three ads of one publisher: b (period 2, spot 7, public, 3 April), c (no period, no spot, 1 April), a (period 1, spot 5, public, 2 April).
+		private static AdCollection ThreeAds()
 		{
 			DataManager dm = NewManager();
 			AdPublisher publisher = dm.NewAdPublisher("Daily");
 			NewAd(dm, publisher, "b", 2, 7, true, 3);
-			NewAd(dm, publisher, "c", 3, SqlInt32.Null, false, 1);
-			NewAd(dm, publisher, "a", 1, 7, true, 2);
-			AdCollection ads = publisher.Ads;
+			NewAd(dm, publisher, "c", SqlInt32.Null, SqlInt32.Null, false, 1);
+			NewAd(dm, publisher, "a", 1, 5, true, 2);
+			return publisher.Ads;
+		}
+
+		// N6: the typed collection's FilterBy, SortBy (both ways), FindBy and the per-column FindByX, FilterByX, SortByX.
+		[Fact]
+		public void TypedCollectionFiltersSortsAndFinds()
+		{
+			AdCollection ads = ThreeAds();
 
 			Assert.Equal(new[] { "b", "a" }, Contents(ads.FilterBy("IsPublic", true)));
 			Assert.Equal(new[] { "b", "a" }, Contents(ads.FilterByIsPublic(SqlBoolean.True)));
-			Assert.Equal(new[] { "a", "b", "c" }, Contents(ads.SortBy("PeriodInDay")));
+			Assert.Equal(new[] { "a", "b", "c" }, Contents(ads.SortBy("Content")));
 			Assert.Equal(new[] { "c", "b", "a" }, Contents(ads.SortBy("Content", SortDirection.Descending)));
 			Assert.Equal(new[] { "b", "a", "c" }, Contents(ads.SortByStartDate(SortDirection.Descending)));
 			Assert.Equal("a", ads.FindBy("PeriodInDay", 1).Content);
@@ -90,17 +96,13 @@ namespace NorraRio.Tests
 		[Fact]
 		public void MatchHandlesSqlTypesAndNulls()
 		{
-			DataManager dm = NewManager();
-			AdPublisher publisher = dm.NewAdPublisher("Daily");
-			NewAd(dm, publisher, "b", 2, 7, true, 3);
-			NewAd(dm, publisher, "c", SqlInt32.Null, SqlInt32.Null, false, 1);
-			AdCollection ads = publisher.Ads;
+			AdCollection ads = ThreeAds();
 
 			Assert.Equal(new[] { "c" }, Contents(ads.FilterBy("SpotId", null)));
 			Assert.Equal(new[] { "c" }, Contents(ads.FilterBySpotId(SqlInt32.Null)));
 			Assert.Equal(new[] { "b" }, Contents(ads.FilterBySpotId(7)));
 			Assert.Equal("b", ads.FindBy("SpotId", 7).Content);
-			Assert.Equal("b", ads.FindBy("SpotId", new SqlInt32(7)).Content);
+			Assert.Equal("a", ads.FindBy("SpotId", new SqlInt32(5)).Content);
 			Assert.Null(ads.FindBy("SpotId", 8));
 			Assert.Null(ads.FindByContent("z"));
 			Assert.Null(ads.FindBy("Content", null));
@@ -110,15 +112,10 @@ namespace NorraRio.Tests
 		[Fact]
 		public void SortPutsNullsFirst()
 		{
-			DataManager dm = NewManager();
-			AdPublisher publisher = dm.NewAdPublisher("Daily");
-			NewAd(dm, publisher, "b", 2, 7, true, 3);
-			NewAd(dm, publisher, "n", SqlInt32.Null, SqlInt32.Null, false, 1);
-			NewAd(dm, publisher, "a", 1, 5, true, 2);
-			AdCollection ads = publisher.Ads;
+			AdCollection ads = ThreeAds();
 
-			Assert.Equal(new[] { "n", "a", "b" }, Contents(ads.SortBySpotId(SortDirection.Ascending)));
-			Assert.Equal(new[] { "b", "a", "n" }, Contents(ads.SortBy("PeriodInDay", SortDirection.Descending)));
+			Assert.Equal(new[] { "c", "a", "b" }, Contents(ads.SortBySpotId(SortDirection.Ascending)));
+			Assert.Equal(new[] { "b", "a", "c" }, Contents(ads.SortBy("PeriodInDay", SortDirection.Descending)));
 		}
 
 		private static string[] Contents(AdCollection ads)
