@@ -138,8 +138,7 @@ namespace TestPortIp.Tests
 				Assert.Contains("ST: urn:schemas-upnp-org:device:InternetGatewayDevice:1", output);
 				Assert.Contains("LOCATION: " + location + "\n" + location.Substring("http://".Length) + "\n======================", output);
 				Assert.Contains("========= " + location + "\n", output);
-				Assert.Contains("<controlURL>" + router.BaseUrl + "ctl/IPConn</controlURL>", output);
-				Assert.Contains("\n127.0.0.1\n", output);
+				Assert.Contains("========= " + router.BaseUrl + "ctl/IPConn\n127.0.0.1\n", output);
 			}
 		}
 

@@ -56,6 +56,7 @@ namespace PortLib
 				Console.WriteLine("========= " + content);
 				socket.ParseControlUrl(content);
 				String controlURl = socket.ControlUrl;
+				Console.WriteLine("========= " + controlURl);
 				Console.WriteLine(socket.GetExternalIPAddress());
 			}
 		}
