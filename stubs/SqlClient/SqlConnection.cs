@@ -7,11 +7,14 @@ namespace System.Data.SqlClient
 	public sealed class SqlConnection : IDisposable
 	{
 		readonly MySqlConnection inner;
+		// As given: MySqlConnector drops the password from its own copy once open, and a DataManager's Dsn must still open Lookups.
+		string connectionString;
 
 		public SqlConnection() : this("") { }
 
 		public SqlConnection(string connectionString)
 		{
+			this.connectionString = connectionString;
 			inner = new MySqlConnection(connectionString);
 		}
 
@@ -19,8 +22,8 @@ namespace System.Data.SqlClient
 
 		public string ConnectionString
 		{
-			get { return inner.ConnectionString; }
-			set { inner.ConnectionString = value; }
+			get { return connectionString; }
+			set { connectionString = value; inner.ConnectionString = value; }
 		}
 
 		public ConnectionState State { get { return inner.State; } }
