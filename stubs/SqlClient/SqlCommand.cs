@@ -5,7 +5,7 @@ using MySqlConnector;
 
 namespace System.Data.SqlClient
 {
-	public sealed class SqlCommand : IDisposable
+	public sealed class SqlCommand
 	{
 		readonly List<SqlParameter> parameters = new List<SqlParameter>();
 
@@ -20,8 +20,8 @@ namespace System.Data.SqlClient
 
 		public string CommandText { get; set; }
 		public CommandType CommandType { get; set; } = CommandType.Text;
-		public SqlConnection Connection { get; set; }
-		public SqlTransaction Transaction { get; set; }
+		public SqlConnection Connection { get; }
+		public SqlTransaction Transaction { get; }
 		public List<SqlParameter> Parameters { get { return parameters; } }
 
 		public int ExecuteNonQuery()
@@ -95,7 +95,5 @@ namespace System.Data.SqlClient
 				default: return null;
 			}
 		}
-
-		public void Dispose() { }
 	}
 }

@@ -8,9 +8,7 @@ namespace System.Data.SqlClient
 	{
 		readonly MySqlConnection inner;
 		// As given: MySqlConnector drops the password from its own copy once open, and a DataManager's Dsn must still open Lookups.
-		string connectionString;
-
-		public SqlConnection() : this("") { }
+		readonly string connectionString;
 
 		public SqlConnection(string connectionString)
 		{
@@ -18,20 +16,17 @@ namespace System.Data.SqlClient
 			inner = new MySqlConnection(connectionString);
 		}
 
-		public MySqlConnection Inner { get { return inner; } }
+		internal MySqlConnection Inner { get { return inner; } }
 
-		public string ConnectionString
-		{
-			get { return connectionString; }
-			set { connectionString = value; inner.ConnectionString = value; }
-		}
+		public string ConnectionString { get { return connectionString; } }
 
 		public ConnectionState State { get { return inner.State; } }
 
 		public void Open()
 		{
 			inner.Open();
-			using (MySqlCommand cmd = new MySqlCommand("SET SESSION sql_mode = 'MSSQL'", inner))
+			// MSSQL beside the server's own modes: MariaDB then takes [bracketed] names.
+			using (MySqlCommand cmd = new MySqlCommand("SET SESSION sql_mode = CONCAT(@@sql_mode, ',MSSQL')", inner))
 				cmd.ExecuteNonQuery();
 		}
 

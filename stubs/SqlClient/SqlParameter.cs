@@ -3,8 +3,6 @@ namespace System.Data.SqlClient
 {
 	public sealed class SqlParameter
 	{
-		public SqlParameter() { }
-
 		public SqlParameter(string parameterName, object value)
 		{
 			ParameterName = parameterName;

@@ -3,7 +3,7 @@ using MySqlConnector;
 
 namespace System.Data.SqlClient
 {
-	public sealed class SqlTransaction : IDisposable
+	public sealed class SqlTransaction
 	{
 		readonly SqlConnection connection;
 		readonly MySqlTransaction inner;
@@ -14,7 +14,7 @@ namespace System.Data.SqlClient
 			this.inner = inner;
 		}
 
-		public MySqlTransaction Inner { get { return inner; } }
+		internal MySqlTransaction Inner { get { return inner; } }
 
 		public SqlConnection Connection { get { return connection; } }
 
@@ -26,11 +26,6 @@ namespace System.Data.SqlClient
 		public void Rollback()
 		{
 			inner.Rollback();
-		}
-
-		public void Dispose()
-		{
-			inner.Dispose();
 		}
 	}
 }
