@@ -66,7 +66,7 @@ namespace csExWB
 
 		public IHTMLElement createElement(string tag)
 		{
-			return new Element(html.CreateElement(tag));
+			return Element.Wrap(html.CreateElement(tag));
 		}
 
 		// there is no layout: every point lies on the body
@@ -83,7 +83,7 @@ namespace csExWB
 		}
 
 		public ElementCollection(IEnumerable<HtmlNode> nodes)
-			: base(nodes.Select(n => (IHTMLElement)new Element(n)))
+			: base(nodes.Select(n => (IHTMLElement)Element.Wrap(n)))
 		{
 		}
 
@@ -94,9 +94,9 @@ namespace csExWB
 	}
 
 	/// <summary>
-	/// Any element of the page, whatever its tag; what is written to it is written to its HTML
+	/// Any element of the page but an input (as in MSHTML, only an input is an IHTMLInputElement); what is written to it is written to its HTML
 	/// </summary>
-	internal class Element : IHTMLElement, IHTMLElement2, IHTMLDOMNode, IHTMLBodyElement, IHTMLInputElement, IHTMLSelectElement, IHTMLOptionElement, IHTMLAnchorElement, IHTMLScriptElement
+	internal class Element : IHTMLElement, IHTMLElement2, IHTMLDOMNode, IHTMLBodyElement, IHTMLSelectElement, IHTMLOptionElement, IHTMLAnchorElement, IHTMLScriptElement
 	{
 		internal readonly HtmlNode node;
 
@@ -107,7 +107,7 @@ namespace csExWB
 
 		internal static Element Wrap(HtmlNode node)
 		{
-			return node == null ? null : new Element(node);
+			return node == null ? null : node.Name == "input" ? new InputElement(node) : new Element(node);
 		}
 
 		string Attribute(string name)
@@ -157,6 +157,7 @@ namespace csExWB
 		public string innerText
 		{
 			get { return HtmlEntity.DeEntitize(node.InnerText); }
+			set { node.InnerHtml = HtmlDocument.HtmlEncode(value); }
 		}
 
 		public IHTMLStyle style
@@ -243,22 +244,11 @@ namespace csExWB
 			get { return Attribute("name"); }
 		}
 
-		// an input's value attribute, a textarea's text, an option's value or else its text
+		// an input's value attribute, an option's value or else its text
 		public string value
 		{
-			get
-			{
-				if (node.Name == "textarea")
-					return innerText;
-				return Attribute("value") ?? (node.Name == "option" ? text : "");
-			}
-			set
-			{
-				if (node.Name == "textarea")
-					node.InnerHtml = HtmlDocument.HtmlEncode(value);
-				else
-					SetAttribute("value", value);
-			}
+			get { return Attribute("value") ?? (node.Name == "option" ? text : ""); }
+			set { SetAttribute("value", value); }
 		}
 
 		// checking a radio button unchecks the others of its name
@@ -310,6 +300,17 @@ namespace csExWB
 		public string src
 		{
 			set { SetAttribute("src", value); }
+		}
+	}
+
+	/// <summary>
+	/// An input element
+	/// </summary>
+	internal class InputElement : Element, IHTMLInputElement
+	{
+		public InputElement(HtmlNode node)
+			: base(node)
+		{
 		}
 	}
 
@@ -379,12 +380,12 @@ namespace csExWB
 		public IHTMLElement parentElement()
 		{
 			if (nodes.Count == 0)
-				return new Element(element);
+				return Element.Wrap(element);
 			HtmlNode last = NodeAt(Math.Max(start, end - 1));
 			HtmlNode parent = NodeAt(start).ParentNode;
 			while (!last.Ancestors().Contains(parent))
 				parent = parent.ParentNode;
-			return new Element(parent);
+			return Element.Wrap(parent);
 		}
 
 		HtmlNode NodeAt(int offset)

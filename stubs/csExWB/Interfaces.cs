@@ -32,7 +32,7 @@ namespace IfacesEnumsStructsClasses
 		string id { get; }
 		string outerHTML { get; }
 		string innerHTML { set; }
-		string innerText { get; }
+		string innerText { get; set; }
 		IHTMLStyle style { get; }
 		int offsetLeft { get; }
 		int offsetTop { get; }

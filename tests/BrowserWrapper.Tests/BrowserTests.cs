@@ -68,6 +68,15 @@ namespace BrowserWrapper.Tests
 		}
 
 		[Fact]
+		public void NothingIsInjectedBeforeAPageIsLoaded()
+		{
+			browser.InjectScript("balloons.js");
+			browser.InjectCSS("balloons.css");
+
+			Assert.Null(browser.GetActiveDocument());
+		}
+
+		[Fact]
 		public void FormIsFilled()
 		{
 			Load("form.html", Form);

@@ -145,6 +145,9 @@ namespace BrowserWrapper
         {
             IHTMLDocument2 doc = GetActiveDocument();
 
+            if (doc == null)
+                return;
+
             IHTMLElement ielem = doc.createElement("script");
 
             if (ielem == null)
@@ -167,6 +170,9 @@ namespace BrowserWrapper
         public void InjectCSS(string href)
         {
             IHTMLDocument2 doc = GetActiveDocument();
+
+            if (doc == null)
+                return;
 
             IHTMLElement ielem = doc.createElement("link");
 
@@ -220,11 +226,10 @@ namespace BrowserWrapper
         public void EnterTextAreaData(string idOrID, string identifier, string data)
         {
             IHTMLElement elem = GetTextAreaElementByNameOrID(idOrID, identifier);
-            IHTMLInputElement input = elem as IHTMLInputElement;
 
-            if (input != null)
+            if (elem != null)
             {
-                input.value = data;
+                elem.innerText = data;
             }
         }
 
@@ -413,12 +418,12 @@ namespace BrowserWrapper
 
             foreach (IHTMLElement item in elemCol)
             {
-                IHTMLInputElement input = (IHTMLInputElement)item;
+                string itemName = item.getAttribute("name", 0) as string;
 
 				if (identifier == null ||  item.outerHTML.ToLower().IndexOf(identifier.ToLower().Trim()) != -1)
 				{
 					if ((item.id != null && item.id.ToLower().Trim() == id.ToLower().Trim())
-						|| (input.name != null && input.name.ToLower().Trim() == id.ToLower().Trim()))
+						|| (itemName != null && itemName.ToLower().Trim() == id.ToLower().Trim()))
 					{
 						return item;
 					}
