@@ -769,7 +769,7 @@ alParams.Add(param2);
 		SqlParameter param3 = new SqlParameter("@Body",Body);
 param3.SqlDbType = (SqlDbType)System.Enum.Parse(typeof(SqlDbType), "ntext", true);
 param3.Direction = ParameterDirection.Input;
-param3.Size = 16;
+param3.Size = 0;
 alParams.Add(param3);
 
 		SqlParameter param4 = new SqlParameter("@UserID",UserID);
