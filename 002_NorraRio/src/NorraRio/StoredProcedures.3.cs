@@ -55,7 +55,7 @@ namespace NorraRio
 			SqlParameter p3 = new SqlParameter("@lvalue", lvalue);
 			p3.SqlDbType = (SqlDbType)Enum.Parse(typeof(SqlDbType),"image",true);
 			p3.Direction = ParameterDirection.Input;
-			p3.Size = 16;
+			p3.Size = 0;
 			sqlParameters.Add(p3);
 			DataSet ds = dm.ExecuteProcedure("dt_setpropertybyid_u", (SqlParameter[])sqlParameters.ToArray(typeof(SqlParameter)));
 			return ds;
