@@ -28,7 +28,7 @@ namespace NorraRio
 			SqlParameter param4 = new SqlParameter("@Message", @Message);
 			param4.SqlDbType = (SqlDbType)Enum.Parse(typeof(SqlDbType), "ntext", true);
 			param4.Direction = ParameterDirection.Input;
-			param4.Size = 16;
+			param4.Size = 0;
 			paramList.Add(param4);
 			SqlParameter param5 = new SqlParameter("@Priority", @Priority);
 			param5.SqlDbType = (SqlDbType)Enum.Parse(typeof(SqlDbType), "smallint", true);
