@@ -123,7 +123,7 @@ namespace NorraRio
 			param = new SqlParameter("@Description", Description);
 			param.SqlDbType = (SqlDbType) Enum.Parse(typeof(SqlDbType), "NText", true);
 			param.Direction = ParameterDirection.Input;
-			param.Size = 16;
+			param.Size = 0;
 			a.Add(param);
 			param = new SqlParameter("@Type", Type);
 			param.SqlDbType = (SqlDbType) Enum.Parse(typeof(SqlDbType), "Int", true);
