@@ -368,7 +368,10 @@ namespace NorraRio {
 				return DataContext.GetLookups().SpotStatuss.FindBySpotStatusID((int) row["StatueID"]);
 			}
 			set {
-				row["StatueID"] = value.SpotStatusID;
+				if (value == null)
+					row["StatueID"] = System.DBNull.Value;
+				else
+					row["StatueID"] = value.SpotStatusID;
 			}
 		}
 

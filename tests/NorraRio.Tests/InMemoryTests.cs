@@ -92,6 +92,18 @@ namespace NorraRio.Tests
 			Assert.Null(dm.GetAdFromDataSet(12345));
 		}
 
+		// A lookup not given to NewX leaves its column null.
+		[Fact]
+		public void NewObjectsTakeANullLookup()
+		{
+			DataManager dm = NewManager();
+			VideoServer server = dm.NewVideoServer("Front", 4, null, null, null);
+
+			Assert.Null(server.VideoServerType);
+			Assert.Null(dm.NewVideoServerSettingItem("reboot", null, server).SettingItem);
+			Assert.Null(dm.NewSpot("Harbour", null, null).SpotStatus);
+		}
+
 		// Match: SqlTypes match their plain values, every kind of null matches null and nothing else; no match gives null.
 		[Fact]
 		public void MatchHandlesSqlTypesAndNulls()

@@ -197,7 +197,10 @@ public abstract class VideoServerSettingItemOrmTemplate : Business
 			}
 			set
 			{
-				row["SettingItemId"] = value.SettingItemID;
+				if (value == null)
+					row["SettingItemId"] = System.DBNull.Value;
+				else
+					row["SettingItemId"] = value.SettingItemID;
 			}
 		}
 		

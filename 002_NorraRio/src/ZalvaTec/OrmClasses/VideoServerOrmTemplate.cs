@@ -1037,7 +1037,11 @@ namespace NorraRio {
         }
       }
       set {
-        row["VideoServerTypeId"] = value.VideoServerTypeId;
+        if (value == null) {
+          row["VideoServerTypeId"] = DBNull.Value;
+        } else {
+          row["VideoServerTypeId"] = value.VideoServerTypeId;
+        }
       }
     }
     /// <summary>
