@@ -1,5 +1,6 @@
 // Stand-in for SQL Server's System.Data.SqlClient.SqlCommand, handed to MariaDB through MySqlConnector.
 using System.Collections.Generic;
+using System.Linq;
 using System.Data.Common;
 using MySqlConnector;
 
@@ -55,11 +56,25 @@ namespace System.Data.SqlClient
 			cmd.CommandType = CommandType;
 			foreach (SqlParameter p in parameters)
 			{
-				MySqlParameter m = new MySqlParameter(p.ParameterName, p.Value ?? DBNull.Value);
+				MySqlParameter m = new MySqlParameter(p.ParameterName, Sent(p));
 				m.Direction = p.Direction;
 				cmd.Parameters.Add(m);
 			}
 			return cmd;
+		}
+
+		// As SqlClient sends it: a text or binary value longer than the parameter's Size is cut to Size characters or bytes.
+		static object Sent(SqlParameter p)
+		{
+			if (p.Size <= 0 || p.Direction == ParameterDirection.Output)
+				return p.Value ?? DBNull.Value;
+			string text = p.Value as string;
+			if (text != null && text.Length > p.Size)
+				return text.Substring(0, p.Size);
+			byte[] bytes = p.Value as byte[];
+			if (bytes != null && bytes.Length > p.Size)
+				return bytes.Take(p.Size).ToArray();
+			return p.Value ?? DBNull.Value;
 		}
 
 		// The Output parameters' values, as the .NET type of their SqlDbType.

@@ -195,7 +195,7 @@ namespace NorraRio.Tests
 			Assert.Equal("vendor " + run, reader.GetCellModel().CellVendor.CellVendorName);
 		}
 
-		// N9: a wrapper calls its procedure on Config.Dsn, returns its result set and brings the Output parameter back.
+		// N9: a wrapper calls its procedure on Config.Dsn, returns its result set and brings the Output parameter back, null when the procedure sets none.
 		[Fact]
 		public void StoredProcedureReturnsResultsAndOutput()
 		{
@@ -203,13 +203,31 @@ namespace NorraRio.Tests
 			{
 				connection.Open();
 				new SqlCommand("CREATE OR REPLACE PROCEDURE dt_getpropertiesbyid_vcs(IN id INT, IN property VARCHAR(64), OUT value VARCHAR(255)) "
-					+ "BEGIN SELECT id AS Id, property AS Property; SET value = CONCAT(property, '=', id); END", connection).ExecuteNonQuery();
+					+ "BEGIN SELECT id AS Id, property AS Property; SET value = IF(property = 'colour', CONCAT(property, '=', id), NULL); END", connection).ExecuteNonQuery();
 			}
 			string value = null;
 			DataSet ds = StoredProcedures.dt_getpropertiesbyid_vcs(7, "colour", ref value);
 			Assert.Equal("colour=7", value);
 			Assert.Equal(7, Convert.ToInt32(ds.Tables[0].Rows[0]["Id"]));
 			Assert.Equal("colour", ds.Tables[0].Rows[0]["Property"]);
+
+			StoredProcedures.dt_getpropertiesbyid_vcs(7, "size", ref value);
+			Assert.Null(value);
+		}
+
+		// A wrapper's text parameter reaches its procedure whole.
+		[Fact]
+		public void StoredProcedureGetsLongTextWhole()
+		{
+			using (SqlConnection connection = new SqlConnection(Config.Dsn))
+			{
+				connection.Open();
+				new SqlCommand("CREATE OR REPLACE PROCEDURE yaf_message_update(IN MessageID INT, IN Priority INT, IN Subject VARCHAR(200), IN Flags INT, IN Message LONGTEXT) "
+					+ "BEGIN SELECT Message; END", connection).ExecuteNonQuery();
+			}
+			string message = "The front door camera went offline at noon.";
+			DataSet ds = StoredProcedures.yaf_message_update(1, 0, "Camera", 0, message);
+			Assert.Equal(message, ds.Tables[0].Rows[0]["Message"]);
 		}
 	}
 }

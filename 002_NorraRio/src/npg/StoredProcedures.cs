@@ -128,7 +128,7 @@ namespace NorraRio
 			SqlParameter parm_Message= new SqlParameter("@Message",Message);
 			parm_Message.SqlDbType= (SqlDbType)System.Enum.Parse(typeof(System.Data.SqlDbType),"ntext",true);
 			parm_Message.Direction= System.Data.ParameterDirection.Input;
-			parm_Message.Size=16;
+			parm_Message.Size=0;
 			parms.Add(parm_Message);
 			SqlParameter parm_UserName= new SqlParameter("@UserName",UserName);
 			parm_UserName.SqlDbType= (SqlDbType)System.Enum.Parse(typeof(System.Data.SqlDbType),"nvarchar",true);
@@ -183,7 +183,7 @@ namespace NorraRio
 			parm_value.Size=255;
 			parms.Add(parm_value);
 			System.Data.DataSet ds= dm.ExecuteProcedure("dt_getpropertiesbyid_vcs",(SqlParameter[])parms.ToArray(typeof(System.Data.SqlClient.SqlParameter)));
-			value =(string) parm_value.Value;
+			value = parm_value.Value as string;
 			return ds;
 		}
 		public static System.Data.DataSet yaf_message_simplelist(int StartID, int Limit)
@@ -223,7 +223,7 @@ namespace NorraRio
 			SqlParameter parm_lvalue= new SqlParameter("@lvalue",lvalue);
 			parm_lvalue.SqlDbType= (SqlDbType)System.Enum.Parse(typeof(System.Data.SqlDbType),"image",true);
 			parm_lvalue.Direction= System.Data.ParameterDirection.Input;
-			parm_lvalue.Size=16;
+			parm_lvalue.Size=0;
 			parms.Add(parm_lvalue);
 			System.Data.DataSet ds= dm.ExecuteProcedure("dt_setpropertybyid",(SqlParameter[])parms.ToArray(typeof(System.Data.SqlClient.SqlParameter)));
 			return ds;
@@ -276,7 +276,7 @@ namespace NorraRio
 			SqlParameter parm_Message= new SqlParameter("@Message",Message);
 			parm_Message.SqlDbType= (SqlDbType)System.Enum.Parse(typeof(System.Data.SqlDbType),"ntext",true);
 			parm_Message.Direction= System.Data.ParameterDirection.Input;
-			parm_Message.Size=16;
+			parm_Message.Size=0;
 			parms.Add(parm_Message);
 			System.Data.DataSet ds= dm.ExecuteProcedure("yaf_message_update",(SqlParameter[])parms.ToArray(typeof(System.Data.SqlClient.SqlParameter)));
 			return ds;
