@@ -111,7 +111,8 @@ namespace PortLib
 				string strHostName = Dns.GetHostName();
 				IPHostEntry iphostentry = Dns.GetHostEntry(strHostName);
 				IPAddress[] ipaddress = iphostentry.AddressList;
-				w.lanIP = ipaddress[0].ToString();
+				IPAddress v4 = Array.Find(ipaddress, delegate(IPAddress a) { return a.AddressFamily == AddressFamily.InterNetwork; });
+				w.lanIP = (v4 != null ? v4 : ipaddress[0]).ToString();
 			}
 			return w;
 		}
@@ -148,11 +149,14 @@ namespace PortLib
 			Hashtable table = new Hashtable();
 			this.evt.WaitOne(60000, true);
 
-			foreach (IPWrapper w in this.ipList)
+			lock (this.ipList)
 			{
-				if (w.valid)
+				foreach (IPWrapper w in this.ipList)
 				{
-					table.Add(w.lanIP, w);
+					if (w.valid)
+					{
+						table.Add(w.lanIP, w);
+					}
 				}
 			}
 
