@@ -5,8 +5,8 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
+using System.Xml;
 
 namespace UpnpRouter
 {
@@ -110,14 +110,15 @@ namespace UpnpRouter
 						continue;
 					}
 					log.WriteLine("M-SEARCH from " + remote);
-					// The LOCATION line comes last and unterminated: the caller reads the text after the last '\n'.
+					// As an HTTP response, the answer ends with a blank line.
 					String answer = "HTTP/1.1 200 OK\r\n"
 						+ "CACHE-CONTROL: max-age=120\r\n"
 						+ "ST: urn:schemas-upnp-org:device:InternetGatewayDevice:1\r\n"
 						+ "USN: uuid:00000000-0000-0000-0000-000000000001::urn:schemas-upnp-org:device:InternetGatewayDevice:1\r\n"
 						+ "EXT:\r\n"
 						+ "SERVER: Linux UPnP/1.0 UpnpRouter/1.0\r\n"
-						+ "LOCATION: " + BaseUrl + "rootDesc.xml";
+						+ "LOCATION: " + BaseUrl + "rootDesc.xml\r\n"
+						+ "\r\n";
 					byte[] data = Encoding.ASCII.GetBytes(answer);
 					ssdp.Send(data, data.Length, remote);
 				}
@@ -173,7 +174,7 @@ namespace UpnpRouter
 				String action = context.Request.Headers["SOAPAction"] ?? "";
 				action = action.Trim('"');
 				action = action.Substring(action.IndexOf('#') + 1);
-				reply = Soap(action, Arguments(body), out status);
+				reply = Soap(action, Arguments(body, action), out status);
 			}
 			else
 			{
@@ -189,13 +190,31 @@ namespace UpnpRouter
 			context.Response.Close();
 		}
 
-		// The request bodies need not be well-formed: each argument is read as <Name>value</Name>.
-		private static Dictionary<String, String> Arguments(String body)
+		// The request body is a SOAP envelope whose body holds the action's element, with an element per argument;
+		// null when it is not.
+		private static Dictionary<String, String> Arguments(String body, String action)
 		{
-			Dictionary<String, String> args = new Dictionary<String, String>();
-			foreach (Match m in Regex.Matches(body, @"<(\w+)>([^<]*)</\1>"))
+			XmlDocument document = new XmlDocument();
+			XmlNamespaceManager names = new XmlNamespaceManager(document.NameTable);
+			names.AddNamespace("s", "http://schemas.xmlsoap.org/soap/envelope/");
+			names.AddNamespace("u", Service);
+			try
 			{
-				args[m.Groups[1].Value] = m.Groups[2].Value;
+				document.LoadXml(body);
+			}
+			catch (XmlException)
+			{
+				return null;
+			}
+			XmlNode call = document.SelectSingleNode("/s:Envelope/s:Body/u:" + action, names);
+			if (call == null)
+			{
+				return null;
+			}
+			Dictionary<String, String> args = new Dictionary<String, String>();
+			foreach (XmlNode arg in call.ChildNodes)
+			{
+				args[arg.LocalName] = arg.InnerText;
 			}
 			return args;
 		}
@@ -209,18 +228,23 @@ namespace UpnpRouter
 		private String Soap(String action, Dictionary<String, String> args, out int status)
 		{
 			status = 200;
+			if (args == null)
+			{
+				status = 500;
+				return Fault(401, "Invalid Action");
+			}
 			String key = Arg(args, "NewRemoteHost") + ":" + Arg(args, "NewExternalPort") + "/" + Arg(args, "NewProtocol").ToUpperInvariant();
 			switch (action)
 			{
 				case "GetExternalIPAddress":
-					return Envelope("<GetExternalIPAddressResponse xmlns=\"" + Service + "\">" + externalIP + "</GetExternalIPAddressResponse>");
+					return Envelope("<u:GetExternalIPAddressResponse xmlns:u=\"" + Service + "\"><NewExternalIPAddress>" + externalIP + "</NewExternalIPAddress></u:GetExternalIPAddressResponse>");
 				case "AddPortMapping":
 					lock (mappings)
 					{
 						mappings[key] = Arg(args, "NewInternalClient") + ":" + Arg(args, "NewInternalPort") + " " + Arg(args, "NewPortMappingDescription");
 						log.WriteLine("mapping added: " + key + " -> " + mappings[key]);
 					}
-					return Envelope("<AddPortMappingResponse xmlns=\"" + Service + "\"></AddPortMappingResponse>");
+					return Envelope("<u:AddPortMappingResponse xmlns:u=\"" + Service + "\"></u:AddPortMappingResponse>");
 				case "DeletePortMapping":
 					lock (mappings)
 					{
@@ -231,7 +255,7 @@ namespace UpnpRouter
 						}
 						log.WriteLine("mapping deleted: " + key);
 					}
-					return Envelope("<DeletePortMappingResponse xmlns=\"" + Service + "\"></DeletePortMappingResponse>");
+					return Envelope("<u:DeletePortMappingResponse xmlns:u=\"" + Service + "\"></u:DeletePortMappingResponse>");
 				default:
 					status = 500;
 					return Fault(401, "Invalid Action");

@@ -136,7 +136,7 @@ namespace TestPortIp.Tests
 				String output = Run("udp");
 				String location = router.BaseUrl + "rootDesc.xml";
 				Assert.Contains("ST: urn:schemas-upnp-org:device:InternetGatewayDevice:1", output);
-				Assert.Contains("LOCATION: " + location + "\n" + location.Substring("http://".Length) + "\n======================", output);
+				Assert.Contains("LOCATION: " + location + "\r\n\r\n\n" + location.Substring("http://".Length) + "\n======================", output);
 				Assert.Contains("========= " + location + "\n", output);
 				Assert.Contains("========= " + router.BaseUrl + "ctl/IPConn\n127.0.0.1\n", output);
 			}
@@ -162,6 +162,7 @@ namespace TestPortIp.Tests
 				Assert.Equal("127.0.0.1:18868 Test", router.Mappings[":18878/TCP"]);
 				Assert.True(helper.DeletePortMapping(helper.RouterlPort, "TCP"));
 				Assert.Empty(router.Mappings);
+				Assert.False(helper.DeletePortMapping(helper.RouterlPort, "TCP"));
 			}
 		}
 

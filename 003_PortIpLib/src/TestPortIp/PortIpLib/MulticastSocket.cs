@@ -168,11 +168,17 @@ namespace PortLib
 		{
 			Regex regex = new Regex(begin);
 
-			int nPos = -1;
+			int nPos = 0;
 			int k = 0;
 			while (true)
 			{
-				k = response.IndexOf('\n', k);
+				k = response.IndexOf('\n', nPos);
+				String line = (k == -1) ? response.Substring(nPos) : response.Substring(nPos, k - nPos);
+				Match lm = regex.Match(line);
+				if (lm.Success)
+				{
+					return line.Substring(lm.Index).Trim();
+				}
 				if (k == -1)
 				{
 					break;
@@ -256,6 +262,10 @@ namespace PortLib
 			catch (WebException ex)
 			{
 				response = ex.Response as HttpWebResponse;
+				if (response == null)
+				{
+					throw;
+				}
 				stream = response.GetResponseStream();
 				StreamReader sr = new StreamReader(stream, Encoding.GetEncoding(response.CharacterSet));
 				return sr.ReadToEnd();
@@ -317,17 +327,17 @@ namespace PortLib
 			body = AppendData(body, "NewPortMappingDescription", desc);
 			body = AppendData(body, "NewLeaseDuration", "0");
 		 
-			String response = PostUrl(controlUrl, body, collection);
-			return response != null;
+			String response = PostUrl(controlUrl, CompleteData(body, ADDPORTMAPPING), collection);
+			return response != null && response.Contains(ADDPORTMAPPING + "Response");
 		}
 		private String GetResult(String response, String methodName)
 		{
 			XmlDocument document = new XmlDocument();
 			document.XmlResolver = null;
 			document.LoadXml(response);
-			XmlElement element = (XmlElement)document.GetElementsByTagName(methodName + "Response").Item(0);
+			XmlElement element = (XmlElement)document.GetElementsByTagName(methodName + "Response", "*").Item(0);
 			if(element!=null){
-				return (String)element.FirstChild.Value;
+				return (String)element.FirstChild.InnerText;
 			}
 			return null;
 		}
@@ -339,7 +349,7 @@ namespace PortLib
 
 			collection.Add("SOAPAction", "urn:schemas-upnp-org:service:WANIPConnection:1#" + GETEXTERNALIPADDRESS);
 		
-			String response = PostUrl(controlUrl, body, collection);
+			String response = PostUrl(controlUrl, CompleteData(body, GETEXTERNALIPADDRESS), collection);
 			return GetResult(response, GETEXTERNALIPADDRESS);
 		}
 
@@ -353,12 +363,17 @@ namespace PortLib
 			body = AppendData(body, "NewRemoteHost", "");
 			body = AppendData(body, "NewExternalPort", externalPort);
 			body = AppendData(body, "NewProtocol", protocol);
-			String response = PostUrl(controlUrl, body, collection);
-			return response != null;
+			String response = PostUrl(controlUrl, CompleteData(body, DELETEPORTMAPPING), collection);
+			return response != null && response.Contains(DELETEPORTMAPPING + "Response");
 		}
 		private String GetBaseData(String methodName)
 		{
 			return "<u:" + methodName + " xmlns:u=\"urn:schemas-upnp-org:service:WANIPConnection:1\">";
+		}
+		private String CompleteData(String body, String methodName)
+		{
+			return "<?xml version=\"1.0\"?><s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\" s:encodingStyle=\"http://schemas.xmlsoap.org/soap/encoding/\"><s:Body>"
+				+ body + "</u:" + methodName + "></s:Body></s:Envelope>";
 		}
 		private String AppendData(String object_Renamed, String attr, String val)
 		{
