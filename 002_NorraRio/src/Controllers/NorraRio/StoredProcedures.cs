@@ -60,7 +60,7 @@ namespace NorraRio
     		SqlParameter BodyParam = new SqlParameter("@Body",Body);
     		BodyParam.SqlDbType = (SqlDbType)Enum.Parse(typeof(SqlDbType),"ntext",true);
     		BodyParam.Direction = System.Data.ParameterDirection.Input;
-    		BodyParam.Size = 16;
+    		BodyParam.Size = 0;
     		parameterList.Add(BodyParam);
     
     		// Create the @Flags parameter
@@ -270,7 +270,7 @@ namespace NorraRio
     		SqlParameter FileDataParam = new SqlParameter("@FileData",FileData);
     		FileDataParam.SqlDbType = (SqlDbType)Enum.Parse(typeof(SqlDbType),"image",true);
     		FileDataParam.Direction = System.Data.ParameterDirection.Input;
-    		FileDataParam.Size = 16;
+    		FileDataParam.Size = 0;
     		parameterList.Add(FileDataParam);
     
     		// Execute the procedure and return results.
