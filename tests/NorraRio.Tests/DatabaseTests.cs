@@ -69,7 +69,7 @@ namespace NorraRio.Tests
 			return dm.GetDevice(paths);
 		}
 
-		// N2, N3: CommitAll writes parents before children and gives every new row the database's key;
+		// CommitAll writes parents before children and gives every new row the database's key;
 		// a fetch path brings the related rows, which the objects navigate; children come without their parents too.
 		[Fact]
 		public void CommittedRecordsComeBackWithFetchPaths()
@@ -100,7 +100,7 @@ namespace NorraRio.Tests
 			Assert.Null(camera.Device);
 		}
 
-		// N4: a criterion on a column, and one through relations; no match gives null / an empty collection.
+		// A criterion on a column, and one through relations; no match gives null / an empty collection.
 		[Fact]
 		public void JoinPathCriteriaFilterTheNextRead()
 		{
@@ -126,7 +126,7 @@ namespace NorraRio.Tests
 			Assert.Empty(reader.GetDeviceCollection());
 		}
 
-		// N5: a property setter and a deleted row reach the database through CommitAll.
+		// A property setter and a deleted row reach the database through CommitAll.
 		[Fact]
 		public void ChangesAndDeletionsAreWritten()
 		{
@@ -146,7 +146,7 @@ namespace NorraRio.Tests
 			Assert.Empty(device.Cameras);
 		}
 
-		// N1: a DataManager on an open connection, and one inside a transaction, whose rollback leaves nothing.
+		// A DataManager on an open connection, and one inside a transaction, whose rollback leaves nothing.
 		[Fact]
 		public void WorksOnAConnectionAndInsideATransaction()
 		{
@@ -174,7 +174,7 @@ namespace NorraRio.Tests
 			Assert.Null(after.GetServiceProvider());
 		}
 
-		// N8: Lookups loads the lookup tables in one batch; a lookup property resolves through them.
+		// Lookups loads the lookup tables in one batch; a lookup property resolves through them.
 		[Fact]
 		public void LookupPropertiesResolveThroughLookups()
 		{
@@ -195,7 +195,7 @@ namespace NorraRio.Tests
 			Assert.Equal("vendor " + run, reader.GetCellModel().CellVendor.CellVendorName);
 		}
 
-		// N9: a wrapper calls its procedure on Config.Dsn, returns its result set and brings the Output parameter back, null when the procedure sets none.
+		// A wrapper calls its procedure on Config.Dsn, returns its result set and brings the Output parameter back, null when the procedure sets none.
 		[Fact]
 		public void StoredProcedureReturnsResultsAndOutput()
 		{

@@ -24,7 +24,7 @@ namespace NorraRio.Tests
 			return ad;
 		}
 
-		// N2 without the commit: NewX sets the parent, parent and child navigate both ways, NewX()/AddX() of the parent add children.
+		// Without the commit: NewX sets the parent, parent and child navigate both ways, NewX()/AddX() of the parent add children.
 		[Fact]
 		public void NewObjectsNavigateBetweenParentAndChildren()
 		{
@@ -60,7 +60,7 @@ namespace NorraRio.Tests
 			return publisher.Ads;
 		}
 
-		// N6: the typed collection's FilterBy, SortBy (both ways), FindBy and the per-column FindByX, FilterByX, SortByX.
+		// The typed collection's FilterBy, SortBy (both ways), FindBy and the per-column FindByX, FilterByX, SortByX.
 		[Fact]
 		public void TypedCollectionFiltersSortsAndFinds()
 		{
@@ -76,7 +76,7 @@ namespace NorraRio.Tests
 			Assert.Equal("b", ads.FindByContent("b").Content);
 		}
 
-		// N7: objects made in the manager are found again in its DataSet.
+		// Objects made in the manager are found again in its DataSet.
 		[Fact]
 		public void ObjectsAreFoundInTheDataSet()
 		{

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace TestPortIp.Tests
 {
-	// TestPortIp's jobs (P1-P7) against the stand-ins in stubs/. Everything they send goes to 127.0.0.1:
+	// TestPortIp's jobs against the stand-ins in stubs/. Everything they send goes to 127.0.0.1:
 	// the SSDP search to SSDP_ADDRESS, the rest to the router's external IP.
 	public class PortIpTests
 	{
