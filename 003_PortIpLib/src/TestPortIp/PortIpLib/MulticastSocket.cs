@@ -79,9 +79,9 @@ namespace PortLib
 					int bytes = s.ReceiveFrom(buffer, ref Remote);
 					if (bytes > 0)
 					{
-						UTF8Encoding ASCII = new UTF8Encoding(true, true);
+						UTF8Encoding utf8 = new UTF8Encoding(true, true);
 						String hostIP = ((IPEndPoint)Remote).Address.ToString();
-						String response = ASCII.GetString(buffer, 0, bytes);
+						String response = utf8.GetString(buffer, 0, bytes);
 						String match = hostIP;
 						String matchResult = GetIPs(response, match);
 						if (matchResult != null)
@@ -140,9 +140,9 @@ namespace PortLib
 					int nCount = s.ReceiveFrom(buffer, ref Remote);
 					if (nCount > 0)
 					{
-						UTF8Encoding ASCII = new UTF8Encoding(true, true);
+						UTF8Encoding utf8 = new UTF8Encoding(true, true);
 						String hostIP = ((IPEndPoint)Remote).Address.ToString();
-						String response = ASCII.GetString(buffer, 0, nCount);
+						String response = utf8.GetString(buffer, 0, nCount);
 						/* If match UPNP Device, fetch the UPNP absolute URI */
 						String match = "http://" + hostIP;
 						this.lastUpdResponse = response;
@@ -375,9 +375,9 @@ namespace PortLib
 			return "<?xml version=\"1.0\"?><s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\" s:encodingStyle=\"http://schemas.xmlsoap.org/soap/encoding/\"><s:Body>"
 				+ body + "</u:" + methodName + "></s:Body></s:Envelope>";
 		}
-		private String AppendData(String object_Renamed, String attr, String val)
+		private String AppendData(String body, String attr, String val)
 		{
-			return object_Renamed + "<" + attr + ">" + val + "</" + attr + ">";
+			return body + "<" + attr + ">" + val + "</" + attr + ">";
 		}
 	}
 }
