@@ -22,7 +22,7 @@ namespace NorraRio
 			paramRankID.Direction = ParameterDirection.Input;
 			paramRankID.Size = 4;
 			arrParams.Add(paramRankID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_rank_list", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_rank_list", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -44,7 +44,7 @@ namespace NorraRio
 			paramAccessMaskID.Direction = ParameterDirection.Input;
 			paramAccessMaskID.Size = 4;
 			arrParams.Add(paramAccessMaskID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_userforum_save", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_userforum_save", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -86,7 +86,7 @@ namespace NorraRio
 			paramRankImage.Direction = ParameterDirection.Input;
 			paramRankImage.Size = 100;
 			arrParams.Add(paramRankImage);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_rank_save", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_rank_save", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -103,7 +103,7 @@ namespace NorraRio
 			paramForumID.Direction = ParameterDirection.Input;
 			paramForumID.Size = 4;
 			arrParams.Add(paramForumID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_add", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_add", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -120,7 +120,7 @@ namespace NorraRio
 			paramBoardID.Direction = ParameterDirection.Input;
 			paramBoardID.Size = 4;
 			arrParams.Add(paramBoardID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_registry_list", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_registry_list", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -137,7 +137,7 @@ namespace NorraRio
 			paramForumID.Direction = ParameterDirection.Input;
 			paramForumID.Size = 4;
 			arrParams.Add(paramForumID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_check", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_check", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -159,7 +159,7 @@ namespace NorraRio
 			paramBoardID.Direction = ParameterDirection.Input;
 			paramBoardID.Size = 4;
 			arrParams.Add(paramBoardID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_registry_save", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_registry_save", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -171,7 +171,7 @@ namespace NorraRio
 			paramWatchForumID.Direction = ParameterDirection.Input;
 			paramWatchForumID.Size = 4;
 			arrParams.Add(paramWatchForumID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_delete", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_delete", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -183,7 +183,7 @@ namespace NorraRio
 			paramSmileyID.Direction = ParameterDirection.Input;
 			paramSmileyID.Size = 4;
 			arrParams.Add(paramSmileyID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_delete", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_delete", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -195,7 +195,7 @@ namespace NorraRio
 			paramUserID.Direction = ParameterDirection.Input;
 			paramUserID.Size = 4;
 			arrParams.Add(paramUserID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_list", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchforum_list", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -212,7 +212,7 @@ namespace NorraRio
 			paramSmileyID.Direction = ParameterDirection.Input;
 			paramSmileyID.Size = 4;
 			arrParams.Add(paramSmileyID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_list", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_list", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -229,7 +229,7 @@ namespace NorraRio
 			paramTopicID.Direction = ParameterDirection.Input;
 			paramTopicID.Size = 4;
 			arrParams.Add(paramTopicID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_add", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_add", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -241,7 +241,7 @@ namespace NorraRio
 			paramBoardID.Direction = ParameterDirection.Input;
 			paramBoardID.Size = 4;
 			arrParams.Add(paramBoardID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_listunique", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_listunique", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -258,7 +258,7 @@ namespace NorraRio
 			paramTopicID.Direction = ParameterDirection.Input;
 			paramTopicID.Size = 4;
 			arrParams.Add(paramTopicID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_check", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_check", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -295,7 +295,7 @@ namespace NorraRio
 			paramReplace.Direction = ParameterDirection.Input;
 			paramReplace.Size = 2;
 			arrParams.Add(paramReplace);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_save", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_smiley_save", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -307,7 +307,7 @@ namespace NorraRio
 			paramWatchTopicID.Direction = ParameterDirection.Input;
 			paramWatchTopicID.Size = 4;
 			arrParams.Add(paramWatchTopicID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_delete", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_delete", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -339,7 +339,7 @@ namespace NorraRio
 			paramVchPassword.Direction = ParameterDirection.Input;
 			paramVchPassword.Size = 510;
 			arrParams.Add(paramVchPassword);
-			System.Data.DataSet ds = dm.ExecuteProcedure("dt_addtosourcecontrol_u", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("dt_addtosourcecontrol_u", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -351,7 +351,7 @@ namespace NorraRio
 			paramUserID.Direction = ParameterDirection.Input;
 			paramUserID.Size = 4;
 			arrParams.Add(paramUserID);
-			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_list", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("yaf_watchtopic_list", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 
@@ -408,7 +408,7 @@ namespace NorraRio
 			paramTxStream3.Direction = ParameterDirection.Input;
 			paramTxStream3.Size = 0;
 			arrParams.Add(paramTxStream3);
-			System.Data.DataSet ds = dm.ExecuteProcedure("dt_checkinobject_u", (System.Data.SqlClient.SqlParameter[])(SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
+			System.Data.DataSet ds = dm.ExecuteProcedure("dt_checkinobject_u", (System.Data.SqlClient.SqlParameter[])arrParams.ToArray(typeof(SqlParameter)));
 			return ds;
 		}
 	}

@@ -210,7 +210,7 @@ namespace PortLib
 			xdocument.LoadXml(xmlResponse);
 			XmlElement element = (XmlElement)xdocument.GetElementsByTagName("controlURL").Item(0);
 			if(element!=null){
-				this.controlUrl = (String)element.FirstChild.Value;
+				this.controlUrl = element.FirstChild.Value;
 				if (this.controlUrl.EndsWith("/ctl/WANIPCn"))
 				{
 					this.controlUrl = this.controlUrl.Substring(0, this.controlUrl.Length - "/ctl/WANIPCn".Length) + "/ctl/WANPPPCn";
@@ -337,7 +337,7 @@ namespace PortLib
 			document.LoadXml(response);
 			XmlElement element = (XmlElement)document.GetElementsByTagName(methodName + "Response", "*").Item(0);
 			if(element!=null){
-				return (String)element.FirstChild.InnerText;
+				return element.FirstChild.InnerText;
 			}
 			return null;
 		}

@@ -59,7 +59,7 @@ namespace NorraRio
 			param7.Size = 4;
 			al.Add(param7);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("dt_checkoutobject_u", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("dt_checkoutobject_u", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -85,7 +85,7 @@ namespace NorraRio
 			param3.Size = 4;
 			al.Add(param3);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("dt_isundersourcecontrol_u", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("dt_isundersourcecontrol_u", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -105,7 +105,7 @@ namespace NorraRio
 			param2.Size = 510;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("dt_validateloginparams_u", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("dt_validateloginparams_u", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -137,7 +137,7 @@ namespace NorraRio
 			param4.Size = 510;
 			al.Add(param4);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("dt_whocheckedout_u", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("dt_whocheckedout_u", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -157,7 +157,7 @@ namespace NorraRio
 			param2.Size = 100;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_system_updateversion", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_system_updateversion", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -177,7 +177,7 @@ namespace NorraRio
 			param2.Size = 4;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_addpoints", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_addpoints", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -221,7 +221,7 @@ namespace NorraRio
 			param6.Size = 4;
 			al.Add(param6);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_adminsave", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_adminsave", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -235,7 +235,7 @@ namespace NorraRio
 			param1.Size = 4;
 			al.Add(param1);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_avatarimage", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_avatarimage", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -261,7 +261,7 @@ namespace NorraRio
 			param3.Size = 64;
 			al.Add(param3);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_changepassword", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_changepassword", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -275,7 +275,7 @@ namespace NorraRio
 			param1.Size = 4;
 			al.Add(param1);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_deleteavatar", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_deleteavatar", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -289,7 +289,7 @@ namespace NorraRio
 			param1.Size = 4;
 			al.Add(param1);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_getpoints", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_getpoints", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -303,7 +303,7 @@ namespace NorraRio
 			param1.Size = 4;
 			al.Add(param1);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_getsignature", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_getsignature", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -329,7 +329,7 @@ namespace NorraRio
 			param3.Size = 64;
 			al.Add(param3);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_login", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_login", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -355,7 +355,7 @@ namespace NorraRio
 			param3.Size = 100;
 			al.Add(param3);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_nntp", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_nntp", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -381,7 +381,7 @@ namespace NorraRio
 			param3.Size = 100;
 			al.Add(param3);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_recoverpassword", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_recoverpassword", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -401,7 +401,7 @@ namespace NorraRio
 			param2.Size = 4;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_removepoints", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_removepoints", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -410,7 +410,7 @@ namespace NorraRio
 			) {
 			ArrayList al = new ArrayList();
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_resetpoints", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_resetpoints", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -435,7 +435,7 @@ namespace NorraRio
 			param3.Direction = ParameterDirection.Input;
 			al.Add(param3);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_saveavatar", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_saveavatar", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -455,7 +455,7 @@ namespace NorraRio
 			param2.Size = 64;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_savepassword", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_savepassword", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -474,7 +474,7 @@ namespace NorraRio
 			param2.Direction = ParameterDirection.Input;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_savesignature", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_savesignature", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -494,7 +494,7 @@ namespace NorraRio
 			param2.Size = 4;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_setpoints", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_setpoints", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
@@ -514,7 +514,7 @@ namespace NorraRio
 			param2.Size = 4;
 			al.Add(param2);
 			DataSet odb;
-			odb = dm.ExecuteProcedure("yaf_user_simplelist", (SqlParameter[])(SqlParameter[])al.ToArray(typeof(SqlParameter)));
+			odb = dm.ExecuteProcedure("yaf_user_simplelist", (SqlParameter[])al.ToArray(typeof(SqlParameter)));
 			return odb;
 		}
 		#endregion
