@@ -163,6 +163,12 @@ namespace TestPortIp.Tests
 				Assert.True(helper.DeletePortMapping(helper.RouterlPort, "TCP"));
 				Assert.Empty(router.Mappings);
 				Assert.False(helper.DeletePortMapping(helper.RouterlPort, "TCP"));
+
+				// The three-argument form maps the external port to the internal port of this host.
+				MulticastSocket socket = new MulticastSocket();
+				socket.ParseControlUrl(socket.PostUrl(socket.GetUpnpDescriptionLocation(), "", null));
+				socket.AddPortMapping("WANIPConnection", helper.RouterlPort, helper.FirewallPort);
+				Assert.Equal(new ARPWrapper().GetLanIPInfo().lanIP + ":18868 18878", router.Mappings[":18878/TCP"]);
 			}
 		}
 

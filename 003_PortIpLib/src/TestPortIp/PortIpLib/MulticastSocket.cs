@@ -285,15 +285,12 @@ namespace PortLib
 		public String AddPortMapping(String serviceName, String name, String value)
 		{
 
-			String body = "<NewRemoteHost>" + name + "</NewRemoteHost>";
-			body = body + "<NewInternalClient>" + value + "</NewInternalClient>";
-			body = body + "<NewEnabled>1</NewEnabled>";
-			body = body + "<NewPortMappingDescription>" + name + "</NewPortMappingDescription>";
+			String body = GetBaseData(ADDPORTMAPPING);
 			String soapaction = "urn:schemas-upnp-org:service:WANIPConnection:1#AddPortMapping";
 
 			String externalPort = name;
 			String internalPort = value;
-			String internalClient = "192.168.1.38";
+			String internalClient = new ARPWrapper().GetLanIPInfo().lanIP;
 			String protocol = "TCP";
 			String description = name;
 			NameValueCollection collection = new NameValueCollection();
@@ -307,7 +304,7 @@ namespace PortLib
 			body = AppendData(body, "NewPortMappingDescription", description);
 			body = AppendData(body, "NewLeaseDuration", "0");
 
-			return this.PostUrl(controlUrl, body, collection);
+			return this.PostUrl(controlUrl, CompleteData(body, ADDPORTMAPPING), collection);
 		}
 		public bool AddPortMapping(String internalIP, String externalPort, String protocol,
 			  String internalPort, String desc)
